@@ -1,0 +1,22 @@
+using System;
+using Android.Runtime;
+
+namespace Evsanix.DataCapture.Barcode.Selection.Capture {
+	/// <summary>
+	/// Holds the selection passed to the start callback; the value may be null when Java passes
+	/// null.
+	/// </summary>
+	public class ObservationStartedEventArgs : global::System.EventArgs
+	{
+		private global::Evsanix.DataCapture.Barcode.Selection.Capture.BarcodeSelection barcodeSelection;
+
+		public ObservationStartedEventArgs(global::Evsanix.DataCapture.Barcode.Selection.Capture.BarcodeSelection barcodeSelection)
+		{
+			this.barcodeSelection = barcodeSelection;
+		}
+
+		public global::Evsanix.DataCapture.Barcode.Selection.Capture.BarcodeSelection BarcodeSelection {
+			get => barcodeSelection;
+		}
+	}
+}
