@@ -31,6 +31,7 @@ namespace SoldaVex.Std
         public ItemDetailPage(ScannedData scannedData)
         {
             InitializeComponent();
+            itemDisplayList.ItemTemplate = CreateAttributeTemplate();
             MainPageRoot.IsVisible = false;
             ScannedData = scannedData;
             SubscribeToOtherStoreLoad();
@@ -38,6 +39,7 @@ namespace SoldaVex.Std
         public ItemDetailPage(string codeOrGtin, bool isSku)
         {
             InitializeComponent();
+            itemDisplayList.ItemTemplate = CreateAttributeTemplate();
             MainPageRoot.IsVisible = false;
             CodeOrGtin = codeOrGtin;
             IsSku = isSku;

@@ -7,14 +7,13 @@ using Acr.UserDialogs;
 using Newtonsoft.Json;
 using Nito.AsyncEx;
 using SoldaVex.Std.Helpers;
-using SoldaVex.Std.Messages;
 using SoldaVex.Std.Models;
 using SoldaVex.Std.Services;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 
-namespace SoldaVex.Std
+namespace SoldaVex.Std.Helpers
 {
     public static class Settings
     {

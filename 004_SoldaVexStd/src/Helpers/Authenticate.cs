@@ -4,7 +4,6 @@ using Microsoft.Identity.Client;
 using Plugin.Connectivity;
 using Polly;
 using Mitavel.Authentication.SingleSignOn.Core.Abstractions;
-using Mitavel.Authentication.SingleSignOn.Core.Extensions;
 using Mitavel.Authentication.SingleSignOn.Models;
 using System;
 using System.Collections.Generic;

@@ -116,7 +116,7 @@ namespace SoldaVex.Std.Services
         /// Page is 1-based: page 1 gives skip 0, page 3 gives skip 40 with take 20. Returns null
         /// when the query throws or the response has no data.
         /// </summary>
-        public static async Task<SearchResults> GetSearchResults(string keyword, int page, string category)
+        public static async Task<Models.SearchResults> GetSearchResults(string keyword, int page, string category)
         {
             var endpointUri = new Uri(Settings.MitavelComAPIUri);
 
@@ -152,7 +152,7 @@ namespace SoldaVex.Std.Services
             }
         }
 
-        public static async Task<SearchResults> GetSearchResults(string keyword, int page)
+        public static async Task<Models.SearchResults> GetSearchResults(string keyword, int page)
         {
             return await GetSearchResults(keyword, page, null);
         }

@@ -1,6 +1,5 @@
 using SoldaVex.Std.Helpers;
 using SoldaVex.Std.Models;
-using SoldaVex.Std.Services.HttpClient.GraphQLClient;
 using SoldaVex.Std.ViewModels.Base;
 using SoldaVex.Std.Views;
 using System;

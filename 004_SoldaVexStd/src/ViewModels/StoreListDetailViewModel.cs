@@ -1,6 +1,5 @@
 using Acr.UserDialogs;
 using SoldaVex.Std.Helpers;
-using SoldaVex.Std.Helpers.Models;
 using SoldaVex.Std.Models;
 using SoldaVex.Std.Models.Lists;
 using SoldaVex.Std.Services;

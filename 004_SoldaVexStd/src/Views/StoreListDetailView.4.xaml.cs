@@ -11,14 +11,8 @@ using Xamarin.Forms.Xaml;
 
 namespace SoldaVex.Std.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class StoreListDetailView : ContentPage
     {
-        public StoreListDetailView()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// This builds one row's view tree. Every binding here resolves against the row item,
         /// except the tap command.

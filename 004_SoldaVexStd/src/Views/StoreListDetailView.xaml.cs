@@ -11,6 +11,7 @@ namespace SoldaVex.Std.Views
         public StoreListDetailView()
         {
             InitializeComponent();
+            PublishedItemsListView.ItemTemplate = new DataTemplate(CreateItemCell);
         }
 
         protected override async void OnAppearing()

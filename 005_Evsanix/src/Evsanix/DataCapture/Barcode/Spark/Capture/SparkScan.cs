@@ -48,11 +48,11 @@ namespace Evsanix.DataCapture.Barcode.Spark.Capture
         {
             // The listener is created and registered with the native mode only when the first
             // handler of either event arrives.
-            add => EventHelper.AddEventHandler(ref implementor_SparkScanListener, CreateSparkScanListenerImplementor,
+            add => Evsanix.DataCapture.Core.Additions.EventHelper.AddEventHandler(ref implementor_SparkScanListener, CreateSparkScanListenerImplementor,
                 AddListener, h => h.OnBarcodeScannedHandler += value);
             // The native listener is removed only once neither event has handlers left, as judged
             // by IsEmpty.
-            remove => EventHelper.RemoveEventHandler(ref implementor_SparkScanListener, SparkScanListenerImplementor.IsEmpty, RemoveListener,
+            remove => Evsanix.DataCapture.Core.Additions.EventHelper.RemoveEventHandler(ref implementor_SparkScanListener, SparkScanListenerImplementor.IsEmpty, RemoveListener,
                 h => h.OnBarcodeScannedHandler -= value);
         }
         
@@ -63,11 +63,11 @@ namespace Evsanix.DataCapture.Barcode.Spark.Capture
         {
             // Shares the same listener instance as BarcodeScanned, so subscribing here never
             // registers a second native listener.
-            add => EventHelper.AddEventHandler(ref implementor_SparkScanListener, CreateSparkScanListenerImplementor,
+            add => Evsanix.DataCapture.Core.Additions.EventHelper.AddEventHandler(ref implementor_SparkScanListener, CreateSparkScanListenerImplementor,
                 AddListener, h => h.OnSessionUpdatedHandler += value);
             // Removing the last SessionUpdated handler keeps the listener registered while
             // BarcodeScanned still has handlers.
-            remove => EventHelper.RemoveEventHandler(ref implementor_SparkScanListener, SparkScanListenerImplementor.IsEmpty, RemoveListener,
+            remove => Evsanix.DataCapture.Core.Additions.EventHelper.RemoveEventHandler(ref implementor_SparkScanListener, SparkScanListenerImplementor.IsEmpty, RemoveListener,
                 h => h.OnSessionUpdatedHandler -= value);
         }
 

@@ -92,7 +92,7 @@ namespace Com.Evsanix.Datacapture.Barcode.Selection.Internal.Module.Capture
         }
 
         [Register(".ctor", "()V", "")]
-        public NativeBarcodeSelection() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NativeBarcodeSelection() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string __id = "()V";
             // Returning early keeps a handle that was already assigned; overwriting it would leak

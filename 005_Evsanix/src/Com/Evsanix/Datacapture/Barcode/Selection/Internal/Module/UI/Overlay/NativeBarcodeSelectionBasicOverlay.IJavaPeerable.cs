@@ -61,7 +61,6 @@ namespace Com.Evsanix.Datacapture.Barcode.Selection.Internal.Module.UI.Overlay
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.datacapture.barcode.selection.internal.module.ui.overlay']/class[@name='NativeBarcodeSelectionBasicOverlay']/method[@name='getAimedBrush' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.datacapture.barcode.selection.internal.module.ui.overlay']/class[@name='NativeBarcodeSelectionBasicOverlay']/method[@name='setAimedBrush' and count(parameter)=1 and parameter[1][@type='com.evsanix.datacapture.core.internal.sdk.ui.style.NativeBrush']]"
 		[global::Android.Runtime.Register ("getAimedBrush", "()Lcom/evsanix/datacapture/core/internal/sdk/ui/style/NativeBrush;", "GetGetAimedBrushHandler")]
-		[global::Android.Runtime.Register ("setAimedBrush", "(Lcom/evsanix/datacapture/core/internal/sdk/ui/style/NativeBrush;)V", "GetSetAimedBrush_Lcom_evsanix_datacapture_core_internal_sdk_ui_style_NativeBrush_Handler")]
 		public override unsafe global::Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Style.NativeBrush AimedBrush {
 			// Each get makes a new Java call, so values changed on the Java side are always
 			// current and nothing is cached here.
@@ -72,8 +71,8 @@ namespace Com.Evsanix.Datacapture.Barcode.Selection.Internal.Module.UI.Overlay
 			}
 			[global::Android.Runtime.Register ("setAimedBrush", "(Lcom/evsanix/datacapture/core/internal/sdk/ui/style/NativeBrush;)V", "GetSetAimedBrush_Lcom_evsanix_datacapture_core_internal_sdk_ui_style_NativeBrush_Handler")]
 			set {
-				// The setter id must stay paired with the getter above; both are listed in the
-				// Register attributes on this property.
+				// The setter id must stay paired with the getter above; the getter's Register is on
+				// this property, the setter's on this accessor.
 				const string __id = "setAimedBrush.(Lcom/evsanix/datacapture/core/internal/sdk/ui/style/NativeBrush;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -91,7 +90,6 @@ namespace Com.Evsanix.Datacapture.Barcode.Selection.Internal.Module.UI.Overlay
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.datacapture.barcode.selection.internal.module.ui.overlay']/class[@name='NativeBarcodeSelectionBasicOverlay']/method[@name='getFreezeOverlayColor' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.datacapture.barcode.selection.internal.module.ui.overlay']/class[@name='NativeBarcodeSelectionBasicOverlay']/method[@name='setFreezeOverlayColor' and count(parameter)=1 and parameter[1][@type='com.evsanix.datacapture.core.internal.sdk.common.graphics.NativeColor']]"
 		[global::Android.Runtime.Register ("getFreezeOverlayColor", "()Lcom/evsanix/datacapture/core/internal/sdk/common/graphics/NativeColor;", "GetGetFreezeOverlayColorHandler")]
-		[global::Android.Runtime.Register ("setFreezeOverlayColor", "(Lcom/evsanix/datacapture/core/internal/sdk/common/graphics/NativeColor;)V", "GetSetFreezeOverlayColor_Lcom_evsanix_datacapture_core_internal_sdk_common_graphics_NativeColor_Handler")]
 		public override unsafe global::Com.Evsanix.Datacapture.Core.Internal.Sdk.Common.Graphics.NativeColor FreezeOverlayColor {
 			get {
 				const string __id = "getFreezeOverlayColor.()Lcom/evsanix/datacapture/core/internal/sdk/common/graphics/NativeColor;";
@@ -117,7 +115,6 @@ namespace Com.Evsanix.Datacapture.Barcode.Selection.Internal.Module.UI.Overlay
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.datacapture.barcode.selection.internal.module.ui.overlay']/class[@name='NativeBarcodeSelectionBasicOverlay']/method[@name='getSelectedBrush' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.datacapture.barcode.selection.internal.module.ui.overlay']/class[@name='NativeBarcodeSelectionBasicOverlay']/method[@name='setSelectedBrush' and count(parameter)=1 and parameter[1][@type='com.evsanix.datacapture.core.internal.sdk.ui.style.NativeBrush']]"
 		[global::Android.Runtime.Register ("getSelectedBrush", "()Lcom/evsanix/datacapture/core/internal/sdk/ui/style/NativeBrush;", "GetGetSelectedBrushHandler")]
-		[global::Android.Runtime.Register ("setSelectedBrush", "(Lcom/evsanix/datacapture/core/internal/sdk/ui/style/NativeBrush;)V", "GetSetSelectedBrush_Lcom_evsanix_datacapture_core_internal_sdk_ui_style_NativeBrush_Handler")]
 		public override unsafe global::Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Style.NativeBrush SelectedBrush {
 			get {
 				const string __id = "getSelectedBrush.()Lcom/evsanix/datacapture/core/internal/sdk/ui/style/NativeBrush;";
@@ -140,7 +137,6 @@ namespace Com.Evsanix.Datacapture.Barcode.Selection.Internal.Module.UI.Overlay
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.datacapture.barcode.selection.internal.module.ui.overlay']/class[@name='NativeBarcodeSelectionBasicOverlay']/method[@name='getSelectingBrush' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.datacapture.barcode.selection.internal.module.ui.overlay']/class[@name='NativeBarcodeSelectionBasicOverlay']/method[@name='setSelectingBrush' and count(parameter)=1 and parameter[1][@type='com.evsanix.datacapture.core.internal.sdk.ui.style.NativeBrush']]"
 		[global::Android.Runtime.Register ("getSelectingBrush", "()Lcom/evsanix/datacapture/core/internal/sdk/ui/style/NativeBrush;", "GetGetSelectingBrushHandler")]
-		[global::Android.Runtime.Register ("setSelectingBrush", "(Lcom/evsanix/datacapture/core/internal/sdk/ui/style/NativeBrush;)V", "GetSetSelectingBrush_Lcom_evsanix_datacapture_core_internal_sdk_ui_style_NativeBrush_Handler")]
 		public override unsafe global::Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Style.NativeBrush SelectingBrush {
 			get {
 				const string __id = "getSelectingBrush.()Lcom/evsanix/datacapture/core/internal/sdk/ui/style/NativeBrush;";
@@ -163,7 +159,6 @@ namespace Com.Evsanix.Datacapture.Barcode.Selection.Internal.Module.UI.Overlay
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.datacapture.barcode.selection.internal.module.ui.overlay']/class[@name='NativeBarcodeSelectionBasicOverlay']/method[@name='getShouldShowScanAreaGuides' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.datacapture.barcode.selection.internal.module.ui.overlay']/class[@name='NativeBarcodeSelectionBasicOverlay']/method[@name='setShouldShowScanAreaGuides' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[global::Android.Runtime.Register ("getShouldShowScanAreaGuides", "()Z", "GetGetShouldShowScanAreaGuidesHandler")]
-		[global::Android.Runtime.Register ("setShouldShowScanAreaGuides", "(Z)V", "GetSetShouldShowScanAreaGuides_ZHandler")]
 		public override unsafe bool ShouldShowScanAreaGuides {
 			get {
 				const string __id = "getShouldShowScanAreaGuides.()Z";
@@ -183,7 +178,6 @@ namespace Com.Evsanix.Datacapture.Barcode.Selection.Internal.Module.UI.Overlay
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.datacapture.barcode.selection.internal.module.ui.overlay']/class[@name='NativeBarcodeSelectionBasicOverlay']/method[@name='getShowHints' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.datacapture.barcode.selection.internal.module.ui.overlay']/class[@name='NativeBarcodeSelectionBasicOverlay']/method[@name='setShowHints' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[global::Android.Runtime.Register ("getShowHints", "()Z", "GetGetShowHintsHandler")]
-		[global::Android.Runtime.Register ("setShowHints", "(Z)V", "GetSetShowHints_ZHandler")]
 		public override unsafe bool ShowHints {
 			get {
 				const string __id = "getShowHints.()Z";
@@ -213,7 +207,6 @@ namespace Com.Evsanix.Datacapture.Barcode.Selection.Internal.Module.UI.Overlay
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.datacapture.barcode.selection.internal.module.ui.overlay']/class[@name='NativeBarcodeSelectionBasicOverlay']/method[@name='getTrackedBrush' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.datacapture.barcode.selection.internal.module.ui.overlay']/class[@name='NativeBarcodeSelectionBasicOverlay']/method[@name='setTrackedBrush' and count(parameter)=1 and parameter[1][@type='com.evsanix.datacapture.core.internal.sdk.ui.style.NativeBrush']]"
 		[global::Android.Runtime.Register ("getTrackedBrush", "()Lcom/evsanix/datacapture/core/internal/sdk/ui/style/NativeBrush;", "GetGetTrackedBrushHandler")]
-		[global::Android.Runtime.Register ("setTrackedBrush", "(Lcom/evsanix/datacapture/core/internal/sdk/ui/style/NativeBrush;)V", "GetSetTrackedBrush_Lcom_evsanix_datacapture_core_internal_sdk_ui_style_NativeBrush_Handler")]
 		public override unsafe global::Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Style.NativeBrush TrackedBrush {
 			get {
 				const string __id = "getTrackedBrush.()Lcom/evsanix/datacapture/core/internal/sdk/ui/style/NativeBrush;";

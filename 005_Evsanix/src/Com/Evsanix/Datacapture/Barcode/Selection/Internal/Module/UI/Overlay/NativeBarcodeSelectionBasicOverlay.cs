@@ -82,7 +82,7 @@ namespace Com.Evsanix.Datacapture.Barcode.Selection.Internal.Module.UI.Overlay
         /// constructor.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public NativeBarcodeSelectionBasicOverlay() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NativeBarcodeSelectionBasicOverlay() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A derived constructor, or the runtime during activation, may already have attached a
             // Java object. Creating a second one would leave the first orphaned.

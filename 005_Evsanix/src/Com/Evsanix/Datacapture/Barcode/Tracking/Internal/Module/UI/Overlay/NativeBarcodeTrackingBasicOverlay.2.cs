@@ -109,7 +109,7 @@ namespace Com.Evsanix.Datacapture.Barcode.Tracking.Internal.Module.UI.Overlay
 			}
 		}
 
-		public override global::Evsanix.DataCapture.Barcode.Tracking.UI.Overlay.BarcodeTrackingBasicOverlayStyle Style {
+		public override unsafe global::Evsanix.DataCapture.Barcode.Tracking.UI.Overlay.BarcodeTrackingBasicOverlayStyle Style {
 			[Register ("getStyle", "()Lcom/evsanix/datacapture/barcode/tracking/ui/overlay/BarcodeTrackingBasicOverlayStyle;", "GetGetStyleHandler")]
 			get {
 				const string __id = "getStyle.()Lcom/evsanix/datacapture/barcode/tracking/ui/overlay/BarcodeTrackingBasicOverlayStyle;";

@@ -1,0 +1,10 @@
+namespace Mitavel.Authentication.SingleSignOn.Core.Abstractions
+{
+    /// <summary>
+    /// Tells whether the sign-on launcher is there to be asked.
+    /// </summary>
+    public interface IStatus
+    {
+        bool IsAvailable();
+    }
+}

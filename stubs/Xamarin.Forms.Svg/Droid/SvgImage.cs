@@ -1,0 +1,13 @@
+// Stand-in for Xamarin.Forms.Svg.Droid.SvgImage: the Android head's init call.
+namespace Xamarin.Forms.Svg.Droid
+{
+    public static class SvgImage
+    {
+        public static bool IsInitialized { get; private set; }
+
+        public static void Init()
+        {
+            IsInitialized = true;
+        }
+    }
+}
