@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using SoldaVex.Droid.CustomRenderers;
-using SoldaVex.Controls;
 
 [assembly: ResolutionGroupName("MyDemo")]
 [assembly: ExportEffect(typeof(FrameCornerRadiusEffect), nameof(FrameCornerRadiusEffect))]

@@ -1,0 +1,50 @@
+// Stand-in for Xamarin.Forms.Platform.Android.AppCompat.FlyoutPageRenderer (and the obsolete
+// MasterDetailPageRenderer): a drawer that adds a container view for the flyout and one for the detail.
+using System;
+using Android.Content;
+using AView = Android.Views.View;
+
+namespace Xamarin.Forms.Platform.Android.AppCompat
+{
+    public class FlyoutPageRenderer : global::AndroidX.DrawerLayout.Widget.DrawerLayout, IVisualElementRenderer
+    {
+        public FlyoutPageRenderer(Context context) : base(context)
+        {
+        }
+
+        public VisualElement Element { get; private set; }
+
+        AView IVisualElementRenderer.View => this;
+
+        public void SetElement(VisualElement element)
+        {
+            var firstElement = Element == null;
+            Element = element;
+            if (firstElement && element != null)
+            {
+                AddView(new FlyoutPageContainer(Context, isFlyout: false));
+                AddView(new FlyoutPageContainer(Context, isFlyout: true));
+            }
+        }
+    }
+
+    [Obsolete("MasterDetailPageRenderer is obsolete as of version 5.0.0. Please use FlyoutPageRenderer instead.")]
+    public class MasterDetailPageRenderer : FlyoutPageRenderer
+    {
+        public MasterDetailPageRenderer(Context context) : base(context)
+        {
+        }
+    }
+
+    internal class FlyoutPageContainer : FormsViewGroup
+    {
+        public FlyoutPageContainer(Context context, bool isFlyout) : base(context)
+        {
+            IsFlyout = isFlyout;
+        }
+
+        public bool IsFlyout { get; }
+
+        public int TopPadding { get; set; }
+    }
+}

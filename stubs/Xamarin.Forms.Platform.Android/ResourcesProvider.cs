@@ -1,0 +1,29 @@
+// Stand-in for the Android ISystemResourcesProvider: the Device.Styles text styles.
+using Xamarin.Forms.Internals;
+
+namespace Xamarin.Forms.Platform.Android
+{
+    internal sealed class ResourcesProvider : ISystemResourcesProvider
+    {
+        public IResourceDictionary GetSystemResources()
+        {
+            return new ResourceDictionary
+            {
+                [Device.Styles.TitleStyleKey] = TextStyle(24),
+                [Device.Styles.SubtitleStyleKey] = TextStyle(16),
+                [Device.Styles.BodyStyleKey] = TextStyle(16),
+                [Device.Styles.CaptionStyleKey] = TextStyle(12),
+                [Device.Styles.ListItemTextStyleKey] = TextStyle(16),
+                [Device.Styles.ListItemDetailTextStyleKey] = TextStyle(14),
+            };
+        }
+
+        static Style TextStyle(double fontSize)
+        {
+            return new Style(typeof(Label))
+            {
+                Setters = { new Setter { Property = Label.FontSizeProperty, Value = fontSize } }
+            };
+        }
+    }
+}
