@@ -1,5 +1,6 @@
 // Stand-in for Xamarin.Forms.Platform.Android.AppCompat.FlyoutPageRenderer (and the obsolete
-// MasterDetailPageRenderer): a drawer that adds a container view for the flyout and one for the detail.
+// MasterDetailPageRenderer): a drawer that adds a container view for the flyout and one for the detail;
+// the flyout's container keeps the status bar's height free at its top, the detail's none (a phone).
 using System;
 using Android.Content;
 using AView = Android.Views.View;
@@ -8,6 +9,9 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
 {
     public class FlyoutPageRenderer : global::AndroidX.DrawerLayout.Widget.DrawerLayout, IVisualElementRenderer
     {
+        /// <summary>The status bar's height in pixels: 24 dp at the device's density of 2.625.</summary>
+        const int StatusBarHeight = 63;
+
         public FlyoutPageRenderer(Context context) : base(context)
         {
         }
@@ -23,7 +27,7 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
             if (firstElement && element != null)
             {
                 AddView(new FlyoutPageContainer(Context, isFlyout: false));
-                AddView(new FlyoutPageContainer(Context, isFlyout: true));
+                AddView(new FlyoutPageContainer(Context, isFlyout: true) { TopPadding = StatusBarHeight });
             }
         }
     }
