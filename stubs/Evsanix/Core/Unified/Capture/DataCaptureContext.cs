@@ -11,6 +11,9 @@ namespace Evsanix.DataCapture.Core.Capture.Unified
         {
         }
 
+        /// <summary>The licence key the context was made with.</summary>
+        public string LicenseKey { get; private set; }
+
         /// <summary>
         /// True when the licence key was refused; then no capture mode of this context receives frames.
         /// </summary>
@@ -25,6 +28,7 @@ namespace Evsanix.DataCapture.Core.Capture.Unified
         public static DataCaptureContext ForLicenseKey(string licenseKey)
         {
             var context = new DataCaptureContext();
+            context.LicenseKey = licenseKey;
             context.IsLicenseRefused = true;
             HostDevice.WriteLog("E", "DataCaptureContext", "licence refused: no capture mode will receive frames");
             return context;
