@@ -152,7 +152,9 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         /// <summary>Follows the page's shown child as a renderer would: the current page of a
-        /// navigation or tabbed page, the flyout and detail of a flyout page.</summary>
+        /// navigation or tabbed page, the flyout and detail of a flyout page. As on Android, the old
+        /// child disappears once the new one is set (the renderer acts on the change), then the new
+        /// one appears.</summary>
         void Watch(Page page)
         {
             if (!(page is NavigationPage || page is MultiPage<Page> || page is FlyoutPage) || watched.TryGetValue(page, out _))
@@ -160,17 +162,21 @@ namespace Xamarin.Forms.Platform.Android
                 return;
             }
             watched.Add(page, null);
+            Page leaving = null;
             page.PropertyChanging += (s, e) =>
             {
                 if (shown.Contains(page) && ShownChild(page, e.PropertyName) is Page old)
                 {
-                    old.SendDisappearing();
+                    leaving = old;
                 }
             };
             page.PropertyChanged += (s, e) =>
             {
                 if (shown.Contains(page) && ShownChild(page, e.PropertyName) is Page current)
                 {
+                    var old = leaving;
+                    leaving = null;
+                    old?.SendDisappearing();
                     Show(current);
                 }
             };
