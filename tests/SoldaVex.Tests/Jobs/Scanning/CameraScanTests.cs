@@ -33,7 +33,8 @@ namespace SoldaVex.Tests.Jobs.Scanning
         [Fact]
         public void Scan_Barcode_opens_the_camera_and_a_scan_opens_the_item()
         {
-            using (var app = SignIn.StartSignedIn(TestServer.NewUser("cam")))
+            var user = TestServer.NewUser("cam");
+            using (var app = SignIn.StartSignedIn(user))
             {
                 var search = app.WaitForPage<ProductSearchPage>();
                 app.OnMain(() => AndroidApp.Find<Button>(search, b => b.Text == "Scan Barcode").SendClicked());
@@ -67,6 +68,8 @@ namespace SoldaVex.Tests.Jobs.Scanning
                 Scan(new Barcode(Symbology.Ean13Upca, " 041000000010 "), new Barcode(Symbology.Code128, "100002"));
                 var item = app.WaitForPage<ItemDetailPage>();
                 WaitForDetail(app, item, "Whole Milk - 1 GAL");
+                app.WaitForLog("event Search/Product/Scan/0 uid=" + user);
+                Assert.True(app.LogContains("cd3=041000000010, cd4=Ean13,"));
                 Assert.Equal(FrameSourceState.Off, ScanService.Instance.CurrentCamera.CurrentState);
             }
         }
