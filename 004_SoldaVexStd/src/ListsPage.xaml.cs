@@ -63,7 +63,7 @@ namespace SoldaVex.Std
                 // are dropped.
                 var publishedListGroups = from p in publishedLists
                                           where p.CreatedTimestamp.HasValue
-                                          orderby p.CreatedTimestamp.Value.Date descending,
+                                          orderby Settings.GetLocalDateTime(p.CreatedTimestamp).Value.Date descending,
                                                   (p.IsCompleted != false ? 1 : 0),
                                                   p.CreatedTimestamp descending
                                           group p by Settings.GetLocalDateTime(p.CreatedTimestamp).Value.Date;

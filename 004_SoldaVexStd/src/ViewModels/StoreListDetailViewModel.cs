@@ -816,6 +816,7 @@ namespace SoldaVex.Std.ViewModels
                     item.CompletedCheckboxIsEnabled = false;
                 }
 
+                item.NewAisle = false;
                 if (lastAisle != item.DefaultAisle)
                 {
                     item.NewAisle = true;
