@@ -403,8 +403,6 @@ namespace SoldaVex.Std
 
         async Task FetchItemListItemGroups(string listId, bool refreshList = true)
         {
-            ListDetailVm.ListItemGroups.Clear();
-
             if (refreshList)
             {
                 // A full fetch reloads the list from the service, which picks up note and item
@@ -418,6 +416,8 @@ namespace SoldaVex.Std
                     }
                 }
             }
+
+            ListDetailVm.ListItemGroups.Clear();
 
             if (_dtoList != null && _dtoList.ListItems != null)
             {
