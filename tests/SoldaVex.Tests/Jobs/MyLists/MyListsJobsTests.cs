@@ -107,7 +107,7 @@ namespace SoldaVex.Tests.Jobs.MyLists
 
                 app.WaitForLog("I/Toast: The list was saved with 1 actions.");
                 Assert.Equal(new[] { 100001, 100002 }, ServerList(user, "Aisle 5").ListItems.Select(o => o.Sku).OrderBy(o => o));
-                app.WaitUntil(() => Groups(list).Select(o => o.ActionTitle).SequenceEqual(new[] { "PRICE CHECK" }), "the Default list without OUT OF STOCK");
+                Assert.Equal(new[] { "PRICE CHECK" }, app.OnMain(() => Groups(list).Select(o => o.ActionTitle).ToArray()));
             }
         }
 
