@@ -12,7 +12,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Svg;
 
-namespace SoldaVex.Tests.Jobs.StoreLists
+namespace SoldaVex.Tests.Jobs.StoreListJobs
 {
     static class StoreListScreens
     {

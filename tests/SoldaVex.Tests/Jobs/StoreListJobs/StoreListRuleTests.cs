@@ -2,9 +2,9 @@ using System.Linq;
 using SoldaVex.Std.Views;
 using SoldaVex.Tests.Host;
 using SoldaVex.Tests.Server;
-using static SoldaVex.Tests.Jobs.StoreLists.StoreListScreens;
+using static SoldaVex.Tests.Jobs.StoreListJobs.StoreListScreens;
 
-namespace SoldaVex.Tests.Jobs.StoreLists
+namespace SoldaVex.Tests.Jobs.StoreListJobs
 {
     [Collection(AppCollection.Name)]
     public class StoreListRuleTests

@@ -5,9 +5,9 @@ using SoldaVex.Std.Views;
 using SoldaVex.Tests.Host;
 using SoldaVex.Tests.Server;
 using Xamarin.Forms;
-using static SoldaVex.Tests.Jobs.StoreLists.StoreListScreens;
+using static SoldaVex.Tests.Jobs.StoreListJobs.StoreListScreens;
 
-namespace SoldaVex.Tests.Jobs.StoreLists
+namespace SoldaVex.Tests.Jobs.StoreListJobs
 {
     [Collection(AppCollection.Name)]
     public class StoreListJobTests
