@@ -20,13 +20,13 @@ namespace SoldaVex.Tests.Jobs.StoreListJobs
                 var lists = OpenStoreLists(app);
                 var groups = app.OnMain(() => Groups(lists));
 
-                Assert.Equal(new[] { LocalDate(0), LocalDate(-2) }, groups.Select(g => g.Header));
+                Assert.Equal(new[] { LocalDate(0), LocalDate(-1), LocalDate(-2) }, groups.Select(g => g.Header));
                 var today = groups[0].Rows;
                 int hot = today.IndexOf("REPLENISH - 06:00 AM"), auto = today.IndexOf("Autolist | Replenish | Notes: Truck unloads at 10");
                 int done = today.FindIndex(r => r.StartsWith("PRICE CHECK - 09:00 AM | Alex Smith | Completed On: "));
                 Assert.True(hot >= 0 && auto > hot && done > auto, string.Join("\n", today));
                 Assert.Equal("Unfound | Shopper Reported | Notes: Truck unloads at 10", today[auto + 1]);
-                Assert.Equal(new[] { "Autolist | Replenish", "Unfound | Shopper Reported" }, groups[1].Rows);
+                Assert.Equal(new[] { "Autolist | Replenish", "Unfound | Shopper Reported" }, groups[2].Rows);
             }
         }
 

@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using System.Linq;
 using SoldaVex.Std.Views;
 using SoldaVex.Tests.Host;
@@ -44,6 +46,37 @@ namespace SoldaVex.Tests.Jobs.StoreListJobs
                 Assert.Contains("| ( ) locked |", app.OnMain(() => Items(old)).Single());
                 Assert.False(TestServer.Host.Backend.PublishedList("pl-301-autolist-old").PublishedListItems.Single(i => i.Sku == 100009).IsCompleted);
             }
+        }
+
+        [Fact]
+        public void Each_local_date_lists_open_lists_before_completed_ones_in_a_zone_behind_UTC()
+        {
+            // Three hours behind UTC, the list of yesterday 20:00 and the completed one of today 01:00
+            // (seeded in UTC here, before the zone changes) share a local date.
+            var seeded = TestServer.Host;
+            var zone = Environment.GetEnvironmentVariable("TZ");
+            SetZone("Etc/GMT+3");
+            try
+            {
+                using (var app = SignedIn())
+                {
+                    var lists = OpenStoreLists(app);
+                    var groups = app.OnMain(() => Groups(lists));
+
+                    Assert.Equal(groups.Select(g => g.Header).OrderByDescending(h => DateTime.ParseExact(h, "MM/dd/yyyy", CultureInfo.InvariantCulture)), groups.Select(g => g.Header));
+                    Assert.All(groups, g => Assert.Equal(g.Rows.OrderBy(r => r.Contains("Completed On: ")), g.Rows));
+                }
+            }
+            finally
+            {
+                SetZone(zone);
+            }
+        }
+
+        static void SetZone(string zone)
+        {
+            Environment.SetEnvironmentVariable("TZ", zone);
+            TimeZoneInfo.ClearCachedData();
         }
 
         [Fact]
