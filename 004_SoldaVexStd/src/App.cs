@@ -95,7 +95,7 @@ namespace SoldaVex.Std
             // App Center takes "platform=secret;" pairs in one string. Handheld-scanner Android
             // builds report under their own Android secret, chosen just above.
             AppCenter.Start("android=" + appcenterID + ";" + "ios=<appcenter-ios-secret>",
-                  typeof(Crashes), typeof(Helpers.Analytics));
+                  typeof(Crashes), typeof(Microsoft.AppCenter.Analytics.Analytics));
 
             // Subscribers listen under the MessageKeys strings, so changing those values breaks
             // every subscription that uses them.

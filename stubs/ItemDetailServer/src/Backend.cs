@@ -45,6 +45,20 @@ namespace ItemDetailServer
         public List<JObject> ImageReports { get; } = new List<JObject>();
         public List<JObject> LogLines { get; } = new List<JObject>();
 
+        readonly List<string> requests = new List<string>();
+
+        /// <summary>A copy of every request served, oldest first: "METHOD host/path status user".</summary>
+        public List<string> Requests
+        {
+            get
+            {
+                lock (sync)
+                {
+                    return requests.ToList();
+                }
+            }
+        }
+
         static T Copy<T>(T value)
         {
             return value == null ? default(T) : JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(value));
@@ -80,6 +94,14 @@ namespace ItemDetailServer
             lock (sync)
             {
                 UserOf(user).AcceptedTermsVersion = version;
+            }
+        }
+
+        public void Served(string request)
+        {
+            lock (sync)
+            {
+                requests.Add(request);
             }
         }
 

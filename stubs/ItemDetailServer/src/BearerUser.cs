@@ -34,6 +34,9 @@ namespace ItemDetailServer
 
         public string FullName => (string)Payload["unique_name"];
 
+        /// <summary>Signed in, but only a member of one of the app's groups may use it (else 403).</summary>
+        public bool IsAppUser => ToHomeClaims()["group"].Any(o => ((string)o).IndexOf("_APP_", StringComparison.OrdinalIgnoreCase) >= 0);
+
         /// <summary>
         /// Null when the header carries no bearer token, or a token that is malformed, has no
         /// winaccountname, or has expired.

@@ -286,17 +286,22 @@ namespace ItemDetailServer
             var values = new Dictionary<string, string>();
             var route = Find(request.Method.ToUpperInvariant(), segments, values);
             Reply reply;
+            BearerUser user = null;
             if (route == null)
             {
                 reply = Status(404);
             }
             else
             {
-                var user = BearerUser.FromAuthorization(request.Headers.Authorization.FirstOrDefault(), DateTimeOffset.UtcNow);
+                user = BearerUser.FromAuthorization(request.Headers.Authorization.FirstOrDefault(), DateTimeOffset.UtcNow);
                 if (user == null && !route.Anonymous)
                 {
                     context.Response.Headers.WWWAuthenticate = "Bearer";
                     reply = Status(401);
+                }
+                else if (user != null && !route.Anonymous && !user.IsAppUser)
+                {
+                    reply = Status(403);
                 }
                 else
                 {
@@ -315,6 +320,7 @@ namespace ItemDetailServer
                     }
                 }
             }
+            backend.Served($"{request.Method} {request.Host.Host}{path} {reply.Status} {user?.WinAccountName}");
             context.Response.StatusCode = reply.Status;
             if (reply.Json.Length > 0)
             {

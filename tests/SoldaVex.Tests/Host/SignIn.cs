@@ -6,6 +6,7 @@ using Microsoft.Identity.Client;
 using Newtonsoft.Json.Linq;
 using SoldaVex.Std;
 using SoldaVex.Std.Helpers;
+using SoldaVex.Std.ViewModels;
 using SoldaVex.Std.Views;
 using SoldaVex.Tests.Server;
 using Xamarin.Forms;
@@ -42,50 +43,88 @@ namespace SoldaVex.Tests.Host
         /// </summary>
         public static AndroidApp StartSignedIn(string user, string store = "101", params string[] groups)
         {
-            var started = TestServer.Host;
             HostDevice.Manufacturer = "Google";
-            PublicClientApplication.SignInAccount = Claims(user, store, groups).ToString();
+            UseAccount(user, store, groups);
             var app = AndroidApp.Start();
-            var home = app.WaitForPage<HomePage>();
-            // A new install holds no signed-in account of an earlier run.
+            app.WaitForPage<HomePage>();
+            ForgetSignIn(app);
+            Continue(app, store);
+            return app;
+        }
+
+        /// <summary>
+        /// Forgets an earlier run's sign-in, as a new install and process would: the sign-in client's
+        /// cached accounts (the stand-in keeps them for the life of the test process) and the token.
+        /// </summary>
+        public static void ForgetSignIn(AndroidApp app)
+        {
             app.OnMainAsync(async () =>
             {
+                Settings.ItemDetailAccessToken = null;
                 foreach (var account in await App.PCA.GetAccountsAsync())
                 {
                     await App.PCA.RemoveAsync(account);
                 }
             });
+        }
+
+        /// <summary>The account the next interactive sign-in signs in.</summary>
+        public static void UseAccount(string user, string store = "101", params string[] groups)
+        {
+            var started = TestServer.Host;
+            PublicClientApplication.SignInAccount = Claims(user, store, groups).ToString();
+        }
+
+        /// <summary>
+        /// Taps HomePage's CONTINUE, accepts the terms if they show and enters the store if asked;
+        /// returns once the Search tab shows (or sign-in stopped on another page).
+        /// </summary>
+        public static void Continue(AndroidApp app, string store = "101")
+        {
+            var home = app.WaitForPage<HomePage>();
             app.OnMain(() => AndroidApp.FindByAutomationId<Button>(home, "buttonContinue").SendClicked());
             app.WaitUntil(() => Shown() is Terms || Shown() is MyStorePopup || SearchTabShown(), "Terms, MyStorePopup or the Search tab");
             if (app.OnMain(() => Shown() is Terms))
             {
-                var terms = app.WaitForPage<Terms>();
-                app.WaitUntil(() => !string.IsNullOrEmpty(AndroidApp.Find<Label>(terms, l => l.Text?.Length > 20)?.Text), "the terms text");
-                app.OnMain(() => AndroidApp.Find<Button>(terms).SendClicked());
+                AcceptTerms(app);
                 app.WaitUntil(() => Shown() is MyStorePopup || SearchTabShown(), "MyStorePopup or the Search tab");
             }
             if (app.OnMain(() => Shown() is MyStorePopup))
             {
-                var popup = app.WaitForPage<MyStorePopup>();
-                app.OnMain(() =>
-                {
-                    var entry = AndroidApp.FindByAutomationId<Entry>(popup, "storeEntry");
-                    entry.Text = store;
-                    entry.SendCompleted();
-                });
+                EnterStore(app, store);
             }
             app.WaitUntil(SearchTabShown, "MasterPage with the Search tab");
-            return app;
         }
 
-        static Page Shown()
+        /// <summary>Waits for the server's terms on the Terms page and taps its button.</summary>
+        public static void AcceptTerms(AndroidApp app)
+        {
+            var terms = app.WaitForPage<Terms>();
+            app.WaitUntil(() => !string.IsNullOrEmpty(((TermsViewModel)terms.BindingContext).Terms), "the terms text");
+            app.OnMain(() => AndroidApp.Find<Button>(terms).SendClicked());
+        }
+
+        /// <summary>Types the store into the shown MyStorePopup and submits it.</summary>
+        public static void EnterStore(AndroidApp app, string store)
+        {
+            var popup = app.WaitForPage<MyStorePopup>();
+            app.OnMain(() =>
+            {
+                var entry = AndroidApp.FindByAutomationId<Entry>(popup, "storeEntry");
+                entry.Text = store;
+                entry.SendCompleted();
+            });
+        }
+
+        /// <summary>The page on screen: the top modal page, or the main navigation's current page.</summary>
+        public static Page Shown()
         {
             var main = Application.Current?.MainPage;
             var page = main?.Navigation.ModalStack.LastOrDefault() ?? main;
             return page is NavigationPage navigation ? navigation.CurrentPage : page;
         }
 
-        static bool SearchTabShown()
+        public static bool SearchTabShown()
         {
             return Shown() is MasterPage master && master.Detail is NavigationPage detail
                 && detail.CurrentPage is MainDetailTabbedPage tabs && tabs.CurrentPage == tabs.Children.FirstOrDefault();
