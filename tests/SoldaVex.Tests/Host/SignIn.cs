@@ -54,13 +54,15 @@ namespace SoldaVex.Tests.Host
 
         /// <summary>
         /// Forgets an earlier run's sign-in, as a new install and process would: the sign-in client's
-        /// cached accounts (the stand-in keeps them for the life of the test process) and the token.
+        /// cached accounts (the stand-in keeps them for the life of the test process), the token and
+        /// the actions the app holds in memory.
         /// </summary>
         public static void ForgetSignIn(AndroidApp app)
         {
             app.OnMainAsync(async () =>
             {
                 Settings.ItemDetailAccessToken = null;
+                Settings.Actions = null;
                 foreach (var account in await App.PCA.GetAccountsAsync())
                 {
                     await App.PCA.RemoveAsync(account);

@@ -24,7 +24,8 @@ namespace SoldaVex.Tests.Jobs.SignIn
                 Assert.True(home >= 0);
                 Assert.Contains(requests.Skip(home), r => r.StartsWith("GET itemdetail-prod.example/api/version 200"));
                 Assert.Contains("GET itemdetail-prod.example/api/actions 200 " + user, requests);
-                Assert.Contains(new[] { "Store 101", "Main St Plaza" }, Screen.Labels(Screen.Menu(app)).Contains);
+                var menu = Screen.Menu(app);
+                Assert.Contains(new[] { "Store 101", "Main St Plaza" }, app.OnMain(() => Screen.Labels(menu)).Contains);
                 Assert.IsType<ProductSearchPage>(app.CurrentPage);
             }
 
@@ -59,7 +60,8 @@ namespace SoldaVex.Tests.Jobs.SignIn
                     Assert.Contains("GET itemdetail-test.example/api/home 200 " + user, requests);
                     Assert.DoesNotContain(requests, r => r.StartsWith("GET itemdetail-test.example/api/version"));
                     Assert.Equal("Test", Settings.MitavelEnvironment);
-                    Assert.Contains(new[] { "Store 202", "Lakeview Mall" }, Screen.Labels(Screen.Menu(app)).Contains);
+                    var menu = Screen.Menu(app);
+                    Assert.Contains(new[] { "Store 202", "Lakeview Mall" }, app.OnMain(() => Screen.Labels(menu)).Contains);
                     Assert.True(app.LogContains("I/AppCenterAnalytics: Garderel SessionStatus"));
                     Assert.Contains(AppCenterAnalytics.TrackedEvents, e => e.Name == "Garderel SessionData" && e.Properties["Winaccountname"] == user && e.Properties["Lifecycle"] == "TST" && e.Properties["MitavelEnvironment"] == "Test");
                 }
