@@ -13,7 +13,7 @@ using SoldaVex.Tests.Host;
 using SoldaVex.Tests.Server;
 using Xamarin.Forms;
 
-namespace SoldaVex.Tests.Jobs.SignIn
+namespace SoldaVex.Tests.Jobs.Account
 {
     static class Screen
     {
@@ -99,7 +99,7 @@ namespace SoldaVex.Tests.Jobs.SignIn
 
         public Handheld(string user, string store, string lifecycle, bool session = true)
         {
-            var claims = Host.SignIn.Claims(user, store);
+            var claims = SignIn.Claims(user, store);
             var exp = DateTimeOffset.UtcNow.AddHours(1).ToUnixTimeSeconds().ToString();
             claims["exp"] = exp;
             File.WriteAllText(sessionFile, JsonConvert.SerializeObject(new Dictionary<string, string>

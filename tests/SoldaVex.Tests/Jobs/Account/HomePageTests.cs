@@ -5,7 +5,7 @@ using SoldaVex.Tests.Host;
 using SoldaVex.Tests.Server;
 using Xamarin.Forms;
 
-namespace SoldaVex.Tests.Jobs.SignIn
+namespace SoldaVex.Tests.Jobs.Account
 {
     [Collection(AppCollection.Name)]
     public class HomePageTests
@@ -38,7 +38,7 @@ namespace SoldaVex.Tests.Jobs.SignIn
         public void Job6_seven_quick_taps_pick_the_environment_and_toggle_the_debug_toasts()
         {
             var user = TestServer.NewUser("env");
-            Host.SignIn.UseAccount(user);
+            SignIn.UseAccount(user);
             using (var app = AndroidApp.Start())
             {
                 try
@@ -56,8 +56,8 @@ namespace SoldaVex.Tests.Jobs.SignIn
                     TapSevenTimes(app, welcome);
                     Assert.Equal(new[] { "True", "False", "True" }, app.Log.Where(l => l.StartsWith("I/Toast: ShowExtraDebugInfo = ")).Select(l => l.Split(' ').Last()));
 
-                    Host.SignIn.ForgetSignIn(app);
-                    Host.SignIn.Continue(app);
+                    SignIn.ForgetSignIn(app);
+                    SignIn.Continue(app);
                     Assert.Contains("GET itemdetail-test.example/api/home 200 " + user, Screen.Requests());
                     Assert.True(app.LogContains("I/Toast: Evsanix_Key = True"));
                 }

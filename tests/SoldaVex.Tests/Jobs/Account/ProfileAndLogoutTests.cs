@@ -5,7 +5,7 @@ using SoldaVex.Tests.Host;
 using SoldaVex.Tests.Server;
 using Xamarin.Forms;
 
-namespace SoldaVex.Tests.Jobs.SignIn
+namespace SoldaVex.Tests.Jobs.Account
 {
     [Collection(AppCollection.Name)]
     public class ProfileAndLogoutTests
@@ -14,7 +14,7 @@ namespace SoldaVex.Tests.Jobs.SignIn
         public void Job7_Profile_shows_the_user_the_app_and_the_device()
         {
             var user = TestServer.NewUser("profile");
-            using (var app = Host.SignIn.StartSignedIn(user))
+            using (var app = SignIn.StartSignedIn(user))
             {
                 Screen.OpenMenuItem(app, "Profile");
                 var profile = app.WaitForPage<Profile>();
@@ -27,12 +27,12 @@ namespace SoldaVex.Tests.Jobs.SignIn
         [Fact]
         public void Job8_log_out_from_the_menu_and_from_Profile_goes_home_only_when_confirmed()
         {
-            using (var app = Host.SignIn.StartSignedIn(TestServer.NewUser("logout")))
+            using (var app = SignIn.StartSignedIn(TestServer.NewUser("logout")))
             {
                 var menu = Screen.Menu(app);
                 app.OnMain(() => Screen.Tap(menu, "Log out"));
                 app.WaitForLog("I/Confirm: Are you sure you want to logout? [Ok/Cancel] -> Cancel");
-                Assert.True(app.OnMain(Host.SignIn.SearchTabShown));
+                Assert.True(app.OnMain(SignIn.SearchTabShown));
                 Assert.NotNull(Settings.CurrentAction);
 
                 app.Answer("Ok");
@@ -43,12 +43,12 @@ namespace SoldaVex.Tests.Jobs.SignIn
                 Assert.Null(app.OnMain(() => Settings.Actions));
                 Assert.Empty(app.OnMainAsync(() => App.PCA.GetAccountsAsync()));
 
-                Host.SignIn.Continue(app);
+                SignIn.Continue(app);
                 Screen.OpenMenuItem(app, "Profile");
                 var profile = app.WaitForPage<Profile>();
                 app.Answer("Ok");
                 app.OnMain(() => Screen.Tap(profile, "Log Out"));
-                app.WaitUntil(() => Host.SignIn.Shown() is HomePage, "HomePage");
+                app.WaitUntil(() => SignIn.Shown() is HomePage, "HomePage");
             }
         }
 
@@ -58,7 +58,7 @@ namespace SoldaVex.Tests.Jobs.SignIn
             using (new Handheld(TestServer.NewUser("handout"), "101", "PRD"))
             using (var app = AndroidApp.Start())
             {
-                Host.SignIn.Continue(app);
+                SignIn.Continue(app);
                 var menu = Screen.Menu(app);
                 Assert.DoesNotContain("Log out", app.OnMain(() => Screen.Labels(menu)));
                 Screen.OpenMenuItem(app, "Profile");

@@ -7,7 +7,7 @@ using SoldaVex.Tests.Host;
 using SoldaVex.Tests.Server;
 using Xamarin.Forms;
 
-namespace SoldaVex.Tests.Jobs.SignIn
+namespace SoldaVex.Tests.Jobs.Account
 {
     [Collection(AppCollection.Name)]
     public class TermsAndStoreTests
@@ -16,10 +16,10 @@ namespace SoldaVex.Tests.Jobs.SignIn
         public void Job3_the_first_sign_in_accepts_the_servers_terms_the_next_skips_them_and_Profile_shows_them_again()
         {
             var user = TestServer.NewUser("terms");
-            Host.SignIn.UseAccount(user);
+            SignIn.UseAccount(user);
             using (var app = AndroidApp.Start())
             {
-                Host.SignIn.ForgetSignIn(app);
+                SignIn.ForgetSignIn(app);
                 var home = app.WaitForPage<HomePage>();
                 app.OnMain(() => AndroidApp.FindByAutomationId<Button>(home, "buttonContinue").SendClicked());
                 var terms = app.WaitForPage<Terms>();
@@ -27,14 +27,14 @@ namespace SoldaVex.Tests.Jobs.SignIn
                 Assert.Equal("Accept", app.OnMain(() => AndroidApp.Find<Button>(terms).Text));
                 Assert.False(TestServer.Host.Backend.TermsAccepted(user));
 
-                Host.SignIn.AcceptTerms(app);
-                app.WaitUntil(Host.SignIn.SearchTabShown, "the Search tab");
+                SignIn.AcceptTerms(app);
+                app.WaitUntil(SignIn.SearchTabShown, "the Search tab");
                 Assert.True(TestServer.Host.Backend.TermsAccepted(user));
             }
 
             using (var app = AndroidApp.Start())
             {
-                Host.SignIn.Continue(app);
+                SignIn.Continue(app);
                 Assert.DoesNotContain(app.Log, l => l.Contains("Terms shown"));
 
                 Screen.OpenMenuItem(app, "Profile");
@@ -45,7 +45,7 @@ namespace SoldaVex.Tests.Jobs.SignIn
                 app.WaitUntil(() => ((TermsViewModel)terms.BindingContext).Terms != null, "the terms");
                 Assert.Equal("Done", app.OnMain(() => AndroidApp.Find<Button>(terms).Text));
                 app.OnMain(() => AndroidApp.Find<Button>(terms).SendClicked());
-                app.WaitUntil(() => Host.SignIn.Shown() is MasterPage master && ((NavigationPage)master.Detail).CurrentPage == profile, "Profile again");
+                app.WaitUntil(() => SignIn.Shown() is MasterPage master && ((NavigationPage)master.Detail).CurrentPage == profile, "Profile again");
             }
         }
 
@@ -53,36 +53,36 @@ namespace SoldaVex.Tests.Jobs.SignIn
         public void Job4_a_user_without_a_store_sets_it_on_first_sign_in_and_changes_it_from_the_menu_and_the_toolbar()
         {
             var user = TestServer.NewUser("store");
-            Host.SignIn.UseAccount(user, "202", Settings.AD_GROUP_CORP);
+            SignIn.UseAccount(user, "202", Settings.AD_GROUP_CORP);
             using (var app = AndroidApp.Start())
             {
-                Host.SignIn.ForgetSignIn(app);
+                SignIn.ForgetSignIn(app);
                 var home = app.WaitForPage<HomePage>();
                 app.OnMain(() => AndroidApp.FindByAutomationId<Button>(home, "buttonContinue").SendClicked());
-                Host.SignIn.AcceptTerms(app);
+                SignIn.AcceptTerms(app);
                 var popup = app.WaitForPage<MyStorePopup>();
                 var alerts = 0;
                 foreach (var wrong in new[] { "", "0", "-5", "abc", "40000" })
                 {
-                    Host.SignIn.EnterStore(app, wrong);
+                    SignIn.EnterStore(app, wrong);
                     alerts++;
                     app.WaitUntil(() => app.Log.Count(l => l == "I/Alert: Please enter a valid store.") == alerts, "the alert for \"" + wrong + "\"");
-                    Assert.Same(popup, app.OnMain(Host.SignIn.Shown));
+                    Assert.Same(popup, app.OnMain(SignIn.Shown));
                 }
-                Host.SignIn.EnterStore(app, "202");
-                app.WaitUntil(Host.SignIn.SearchTabShown, "the Search tab");
+                SignIn.EnterStore(app, "202");
+                app.WaitUntil(SignIn.SearchTabShown, "the Search tab");
                 var menu = Screen.Menu(app);
                 Assert.Contains(new[] { "Store 202", "Lakeview Mall" }, app.OnMain(() => Screen.Labels(menu)).Contains);
 
                 app.OnMain(() => Screen.Tap(menu, "Change Store"));
-                Host.SignIn.EnterStore(app, "103");
+                SignIn.EnterStore(app, "103");
                 app.WaitUntil(() => Screen.Labels(menu).Contains("Store 103") && Screen.Labels(menu).Contains("Riverside Commons"), "Store 103 in the menu");
 
                 var search = (ProductSearchPage)app.CurrentPage;
                 var storeItem = app.OnMain(() => search.ToolbarItems.First());
                 Assert.Equal("103", app.OnMain(() => storeItem.Text));
                 app.OnMain(() => ((IMenuItemController)storeItem).Activate());
-                Host.SignIn.EnterStore(app, "101");
+                SignIn.EnterStore(app, "101");
                 app.WaitUntil(() => storeItem.Text == "101" && Settings.MyStoreName == "Main St Plaza", "store 101 on the toolbar");
             }
         }

@@ -7,7 +7,7 @@ using SoldaVex.Tests.Server;
 using Xamarin.Forms;
 using AppCenterAnalytics = Microsoft.AppCenter.Analytics.Analytics;
 
-namespace SoldaVex.Tests.Jobs.SignIn
+namespace SoldaVex.Tests.Jobs.Account
 {
     [Collection(AppCollection.Name)]
     public class SignInTests
@@ -17,7 +17,7 @@ namespace SoldaVex.Tests.Jobs.SignIn
         {
             var user = TestServer.NewUser("phone");
             var served = Screen.Requests().Count;
-            using (var app = Host.SignIn.StartSignedIn(user))
+            using (var app = SignIn.StartSignedIn(user))
             {
                 var requests = Screen.Requests(served);
                 var home = requests.FindIndex(r => r == "GET itemdetail-prod.example/api/home 200 " + user);
@@ -33,7 +33,7 @@ namespace SoldaVex.Tests.Jobs.SignIn
             using (var app = AndroidApp.Start())
             {
                 var home = app.WaitForPage<HomePage>();
-                Host.SignIn.ForgetSignIn(app);
+                SignIn.ForgetSignIn(app);
                 app.OnMain(() => AndroidApp.FindByAutomationId<Button>(home, "buttonContinue").SendClicked());
 
                 app.WaitForLog("I/Toast: Failed to obtain token! You are not authenticated.");
@@ -54,7 +54,7 @@ namespace SoldaVex.Tests.Jobs.SignIn
                 try
                 {
                     PublicClientApplication.SignInAccount = "";
-                    Host.SignIn.Continue(app);
+                    SignIn.Continue(app);
 
                     var requests = Screen.Requests(served);
                     Assert.Contains("GET itemdetail-test.example/api/home 200 " + user, requests);
