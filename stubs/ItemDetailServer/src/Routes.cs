@@ -299,7 +299,7 @@ namespace ItemDetailServer
                     context.Response.Headers.WWWAuthenticate = "Bearer";
                     reply = Status(401);
                 }
-                else if (user != null && !route.Anonymous && !user.IsAppUser)
+                else if (!route.Anonymous && !user.IsAppUser)
                 {
                     reply = Status(403);
                 }

@@ -23,7 +23,7 @@ namespace SoldaVex.Tests.Jobs.Account
             var texts = new List<string>();
             Walk(root, e =>
             {
-                if (e is Label label && label.IsVisible && !string.IsNullOrEmpty(label.Text))
+                if (e is Label label && !string.IsNullOrEmpty(label.Text))
                 {
                     texts.Add(label.Text);
                 }
@@ -66,11 +66,9 @@ namespace SoldaVex.Tests.Jobs.Account
             }
         }
 
-        public static MasterPage Master(AndroidApp app) => app.WaitForPage<MasterPage>();
-
         public static MenuPage Menu(AndroidApp app)
         {
-            var master = Master(app);
+            var master = app.WaitForPage<MasterPage>();
             return app.OnMain(() => (MenuPage)master.Master);
         }
 

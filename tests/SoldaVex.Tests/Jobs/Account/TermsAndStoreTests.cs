@@ -23,7 +23,7 @@ namespace SoldaVex.Tests.Jobs.Account
                 var home = app.WaitForPage<HomePage>();
                 app.OnMain(() => AndroidApp.FindByAutomationId<Button>(home, "buttonContinue").SendClicked());
                 var terms = app.WaitForPage<Terms>();
-                app.WaitUntil(() => Screen.Labels(terms).Any(l => l.Contains("•\tUse the app for store work only.".Replace("\t", "  "))), "the server's terms");
+                app.WaitUntil(() => Screen.Labels(terms).Any(l => l.Contains("•  Use the app for store work only.")), "the server's terms");
                 Assert.Equal("Accept", app.OnMain(() => AndroidApp.Find<Button>(terms).Text));
                 Assert.False(TestServer.Host.Backend.TermsAccepted(user));
 
