@@ -104,7 +104,7 @@ namespace Evsanix.DataCapture.Barcode.Selection.Capture
         }
     }
 
-    public sealed class BarcodeSelectionSettings : Java.Lang.Object
+    public sealed partial class BarcodeSelectionSettings : Java.Lang.Object
     {
     }
 
@@ -135,14 +135,14 @@ namespace Evsanix.DataCapture.Barcode.Selection.Capture
 
 namespace Evsanix.DataCapture.Barcode.Selection.Feedback
 {
-    public sealed class BarcodeSelectionFeedback : Java.Lang.Object
+    public sealed partial class BarcodeSelectionFeedback : Java.Lang.Object
     {
     }
 }
 
 namespace Evsanix.DataCapture.Barcode.Selection.UI.Overlay
 {
-    public sealed class BarcodeSelectionBasicOverlayStyle : Java.Lang.Enum
+    public sealed partial class BarcodeSelectionBasicOverlayStyle : Java.Lang.Enum
     {
         BarcodeSelectionBasicOverlayStyle(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
@@ -156,18 +156,18 @@ namespace Evsanix.DataCapture.Barcode.Spark.Capture
     {
     }
 
-    public sealed class SparkScanLicenseInfo : Java.Lang.Object
+    public sealed partial class SparkScanLicenseInfo : Java.Lang.Object
     {
     }
 
-    public sealed class SparkScanSession : Java.Lang.Object
+    public sealed partial class SparkScanSession : Java.Lang.Object
     {
     }
 }
 
 namespace Evsanix.DataCapture.Barcode.Spark.Feedback
 {
-    public sealed class SparkScanFeedback : Java.Lang.Object
+    public sealed partial class SparkScanFeedback : Java.Lang.Object
     {
     }
 }

@@ -75,7 +75,7 @@ namespace Evsanix.DataCapture.Core.Source
     {
     }
 
-    public sealed class TorchState : Java.Lang.Enum
+    public sealed partial class TorchState : Java.Lang.Enum
     {
         TorchState(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {

@@ -7,6 +7,7 @@ using Evsanix.DataCapture.Core.UI.Style.Unified;
 using Evsanix.DataCapture.Core.UI.Unified;
 using Evsanix.DataCapture.Core.UI.Viewfinder.Unified;
 using Xamarin.Forms;
+using Brush = Evsanix.DataCapture.Core.UI.Style.Unified.Brush;
 
 namespace Evsanix.DataCapture.Barcode.Selection.UI.Unified
 {

@@ -8,6 +8,6 @@ namespace Evsanix.DataCapture.Barcode.Selection.Feedback.Unified.Shared
     /// </summary>
     internal abstract class BarcodeSelectionFeedbackAbstract
     {
-        public abstract Feedback Selection { get; set; }
+        public abstract Core.Common.Feedback.Unified.Feedback Selection { get; set; }
     }
 }
