@@ -75,11 +75,12 @@ namespace SoldaVex.Std.Services
 
         /// <summary>
         /// Rebuilds the singleton and, through the static field, the shared HttpClient so new
-        /// Settings values such as the base URI are picked up.
+        /// Settings values such as the base URI are picked up; the NewVersionRequest handlers move
+        /// to the new instance.
         /// </summary>
         public void FixEnvironment()
         {
-            _instance = new ItemDetailService();
+            _instance = new ItemDetailService { NewVersionRequest = NewVersionRequest };
         }
 
         /// <summary>
@@ -728,8 +729,6 @@ namespace SoldaVex.Std.Services
             }
             else if (response.StatusCode == HttpStatusCode.Conflict)
             {
-                // Invoke with no null check throws if no handler is subscribed; that exception
-                // escapes from the request helpers' catch blocks and reaches the caller.
                 NewVersionRequest.Invoke();
             }
             else

@@ -79,8 +79,8 @@ namespace SoldaVex.Std.ViewModels
         public DateTime MinDate { get; set; }
         public DateTime MaxDate { get; set; }
 
-        private DateTimeOffset _SelectedDate;
-        public DateTimeOffset SelectedDate
+        private DateTime _SelectedDate;
+        public DateTime SelectedDate
         {
             get
             {
@@ -228,7 +228,7 @@ namespace SoldaVex.Std.ViewModels
 
         private void Init()
         {
-            SelectedDate = DateTimeOffset.Now;
+            SelectedDate = DateTime.Now;
             SelectedTime = DateTimeOffset.Now.TimeOfDay;
             IssueDetail = null;
             // All is used only for its side effect: the lambda assigns false and returns false,

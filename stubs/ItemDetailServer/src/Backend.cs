@@ -20,6 +20,7 @@ namespace ItemDetailServer
         {
             public string AcceptedTermsVersion;
             public List<int> CustomStores = new List<int>();
+            public string MinAppVersion;
         }
 
         readonly object sync = new object();
@@ -107,6 +108,32 @@ namespace ItemDetailServer
                 Data.MinAppVersion.TryGetValue("default", out minimum);
             }
             return minimum == null || !Version.TryParse(minimum, out var min) || version >= min;
+        }
+
+        /// <summary>
+        /// Sets the lowest app version the user's calls are served for (null: none); from then on every call
+        /// of that user from an older app is answered 409.
+        /// </summary>
+        public void SetMinAppVersion(string user, string version)
+        {
+            lock (sync)
+            {
+                UserOf(user).MinAppVersion = version;
+            }
+        }
+
+        /// <summary>
+        /// False when the user has a minimum app version and <paramref name="appVersion"/> is below it; a
+        /// missing or unreadable version is not judged.
+        /// </summary>
+        public bool IsVersionAllowedFor(string user, string appVersion)
+        {
+            string minimum;
+            lock (sync)
+            {
+                minimum = UserOf(user).MinAppVersion;
+            }
+            return minimum == null || !Version.TryParse(appVersion ?? string.Empty, out var version) || !Version.TryParse(minimum, out var min) || version >= min;
         }
 
         // ---------------------------------------------------------------- stores and items

@@ -222,6 +222,18 @@ namespace ItemDetailServer
             return call.Context.Request.Headers[name].FirstOrDefault();
         }
 
+        /// <summary>
+        /// The app's version: the appVersion header, or, where none is sent (store handhelds), the version of
+        /// the User-Agent's SoldaVex product.
+        /// </summary>
+        static string AppVersion(HttpRequest request)
+        {
+            var version = request.Headers["appVersion"].FirstOrDefault();
+            var agent = request.Headers.UserAgent.ToString();
+            var at = agent.IndexOf("SoldaVex/", StringComparison.OrdinalIgnoreCase);
+            return version ?? (at < 0 ? null : agent.Substring(at + "SoldaVex/".Length).Split(' ')[0]);
+        }
+
         static Reply Status(int status)
         {
             return new Reply { Status = status };
@@ -297,6 +309,10 @@ namespace ItemDetailServer
                 {
                     context.Response.Headers.WWWAuthenticate = "Bearer";
                     reply = Status(401);
+                }
+                else if (user != null && !backend.IsVersionAllowedFor(user.WinAccountName, AppVersion(request)))
+                {
+                    reply = Status(409);
                 }
                 else
                 {
