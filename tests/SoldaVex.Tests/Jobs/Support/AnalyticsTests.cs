@@ -1,0 +1,63 @@
+// Job 7 of issue 9 (jobs.md B3): what reaches the analytics stand-ins after sign-in, on a phone and on a
+// store handheld.
+using System.Linq;
+using Microsoft.AppCenter;
+using Plugin.GoogleAnalytics;
+using SoldaVex.Std;
+using SoldaVex.Tests.Host;
+using SoldaVex.Tests.Server;
+using Xamarin.Forms;
+using AppCenterAnalytics = Microsoft.AppCenter.Analytics.Analytics;
+
+namespace SoldaVex.Tests.Jobs.Support
+{
+    [Collection(AppCollection.Name)]
+    public class AnalyticsTests
+    {
+        [Fact]
+        public void Screen_views_and_searches_carry_the_users_dimensions()
+        {
+            var user = TestServer.NewUser("ga");
+            using (var app = SignIn.StartSignedIn(user))
+            {
+                var search = app.WaitForPage<ProductSearchPage>();
+                app.OnMain(() =>
+                {
+                    var entry = AndroidApp.Find<Entry>(search);
+                    entry.Text = "41000000010";
+                    entry.SendCompleted();
+                });
+                app.WaitForPage<ItemDetailPage>();
+                app.WaitUntil(() => GoogleAnalytics.Current.Hits.Any(o => o.UserId == user && o.ScreenName == "ProductDetail"), "the item page's screen view");
+
+                var hits = GoogleAnalytics.Current.Hits.Where(o => o.UserId == user).ToList();
+                var searched = hits.Single(o => o.Category == "Search");
+                Assert.Equal(("Product", "GTIN"), (searched.Action, searched.Label));
+                Assert.Equal("SA01", searched.CustomDimensions[1]);
+                Assert.Equal("101", searched.CustomDimensions[2]);
+                Assert.Equal("41000000010", searched.CustomDimensions[3]);
+                Assert.Equal("Pixel 7", searched.CustomDimensions[5]);
+                Assert.Equal("101", hits.Single(o => o.ScreenName == "ProductDetail").CustomDimensions[2]);
+                Assert.Equal(user, AppCenter.UserId);
+                Assert.True(app.LogContains("AppCenter: user id set to " + user));
+            }
+        }
+
+        [Fact]
+        public void App_Center_gets_the_handheld_sign_in_events()
+        {
+            var user = TestServer.NewUser("ac");
+            var earlier = AppCenterAnalytics.TrackedEvents.Count;
+            using (var handheld = new Handheld(user, "PRD"))
+            using (var app = handheld.SignIn())
+            {
+                var events = AppCenterAnalytics.TrackedEvents.Skip(earlier).ToList();
+                Assert.Contains(events, o => o.Name == "Garderel SessionStatus" && o.Properties["SessionExists"] == "True");
+                var data = events.Single(o => o.Name == "Garderel SessionData");
+                Assert.Equal(("Production", "PRD", "101"), (data.Properties["MitavelEnvironment"], data.Properties["Lifecycle"], data.Properties["FacilityNo"]));
+                Assert.Equal(user, data.Properties["Winaccountname"]);
+                Assert.Equal(user, AppCenter.UserId);
+            }
+        }
+    }
+}
