@@ -88,5 +88,25 @@ namespace SoldaVex.Tests.Jobs.Support
                 app.WaitUntil(() => AndroidApp.Find<Button>(page, o => o.Text == "Add New Action").IsVisible, "Add New Action again");
             }
         }
+
+        [Fact]
+        public void A_failed_delete_says_so_and_reloads_the_actions_from_the_server()
+        {
+            var user = TestServer.NewUser("act");
+            var backend = TestServer.Host.Backend;
+            using (var app = SignIn.StartSignedIn(user))
+            {
+                var page = SupportSteps.OpenMenu<ManageActionPage>(app, "Custom Actions");
+                AddAction(app, page, "Gone");
+                app.WaitUntil(() => Titles(page).Contains("Gone"), "the new action's row");
+                backend.DeleteAction(user, backend.Actions(user).Single(o => o.Title == "Gone").Id);
+
+                DeleteAction(app, page, "Gone");
+                app.WaitForLog("Toast: There was a problem deleting this action");
+                app.WaitUntil(() => !Titles(page).Contains("Gone"), "the list reloaded from the server");
+                Assert.True(app.LogContains("Toast: There was a problem processing your request."));
+                Assert.Equal(4, app.OnMain(() => Settings.Actions.Count));
+            }
+        }
     }
 }
