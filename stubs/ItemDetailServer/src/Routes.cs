@@ -222,6 +222,18 @@ namespace ItemDetailServer
             return call.Context.Request.Headers[name].FirstOrDefault();
         }
 
+        /// <summary>
+        /// The app's version: the appVersion header, or, where none is sent (store handhelds), the version of
+        /// the User-Agent's SoldaVex product.
+        /// </summary>
+        static string AppVersion(HttpRequest request)
+        {
+            var version = request.Headers["appVersion"].FirstOrDefault();
+            var agent = request.Headers.UserAgent.ToString();
+            var at = agent.IndexOf("SoldaVex/", StringComparison.OrdinalIgnoreCase);
+            return version ?? (at < 0 ? null : agent.Substring(at + "SoldaVex/".Length).Split(' ')[0]);
+        }
+
         static Reply Status(int status)
         {
             return new Reply { Status = status };
@@ -286,17 +298,26 @@ namespace ItemDetailServer
             var values = new Dictionary<string, string>();
             var route = Find(request.Method.ToUpperInvariant(), segments, values);
             Reply reply;
+            BearerUser user = null;
             if (route == null)
             {
                 reply = Status(404);
             }
             else
             {
-                var user = BearerUser.FromAuthorization(request.Headers.Authorization.FirstOrDefault(), DateTimeOffset.UtcNow);
+                user = BearerUser.FromAuthorization(request.Headers.Authorization.FirstOrDefault(), DateTimeOffset.UtcNow);
                 if (user == null && !route.Anonymous)
                 {
                     context.Response.Headers.WWWAuthenticate = "Bearer";
                     reply = Status(401);
+                }
+                else if (!route.Anonymous && !user.IsAppUser)
+                {
+                    reply = Status(403);
+                }
+                else if (user != null && !backend.IsVersionAllowedFor(user.WinAccountName, AppVersion(request)))
+                {
+                    reply = Status(409);
                 }
                 else
                 {
@@ -315,6 +336,7 @@ namespace ItemDetailServer
                     }
                 }
             }
+            backend.Served($"{request.Method} {request.Host.Host}{path} {reply.Status} {user?.WinAccountName}");
             context.Response.StatusCode = reply.Status;
             if (reply.Json.Length > 0)
             {
