@@ -61,9 +61,8 @@ namespace SoldaVex.Std.ViewModels
 			if (ListItem != null)
 				ListItem.CompletedType = type;
 
-			// Not awaited: the callback is queued on the main thread and the modal closes without
-			// waiting for it to finish.
-			Device.InvokeOnMainThreadAsync(async () =>
+			// Awaited, so the list below reloads only after the choice is saved.
+			await Device.InvokeOnMainThreadAsync(async () =>
 			{
 				await CompletedTypeSelected?.Invoke(ListItem);
 			});

@@ -30,8 +30,8 @@ namespace SoldaVex.Tests.Jobs.StoreListJobs
                 Click(app, actionTaken, "Found On Shelf");
                 app.WaitUntil(() => TestServer.Host.Backend.PublishedList("pl-301-autolist").PublishedListItems.Single(i => i.Sku == 100004).IsCompleted, "the item completed on the server");
                 Assert.Equal((byte)2, TestServer.Host.Backend.PublishedList("pl-301-autolist").PublishedListItems.Single(i => i.Sku == 100004).CompletedType);
+                Assert.Same(unfound, app.WaitForPage<StoreListDetailView>());
                 app.WaitUntil(() => Items(unfound)[water].Contains("| (x) |"), "the ticked item");
-                Assert.Same(unfound, app.CurrentPage);
 
                 // Unticking asks nothing.
                 TapItemCheckbox(app, unfound, water);
