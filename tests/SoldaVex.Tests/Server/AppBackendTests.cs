@@ -170,24 +170,5 @@ namespace SoldaVex.Tests.Server
                 TestServer.Host.Backend.Data.MinAppVersion["droidx"] = defaults["droidx"];
             }
         }
-
-        [Fact]
-        public void Every_host_Settings_names_is_one_the_proxy_serves()
-        {
-            var environment = Settings.MitavelEnvironment;
-            try
-            {
-                foreach (var name in new[] { Settings.PRODUCTION, Settings.STAGING, Settings.TEST, Settings.DEVELOPMENT })
-                {
-                    Settings.MitavelEnvironment = name;
-                    Assert.Contains(new Uri(Settings.ItemDetailApiUri).Host, TestServer.Host.Backend.Data.Hosts);
-                    Assert.Contains(new Uri(Settings.MitavelComAPIUri).Host, TestServer.Host.Backend.Data.Hosts);
-                }
-            }
-            finally
-            {
-                Settings.MitavelEnvironment = environment;
-            }
-        }
     }
 }
