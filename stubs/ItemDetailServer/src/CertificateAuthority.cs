@@ -33,8 +33,6 @@ namespace ItemDetailServer
             root = request.CreateSelfSigned(now.AddDays(-1), now.AddDays(30));
         }
 
-        public X509Certificate2 Root => root;
-
         public string RootPem => root.ExportCertificatePem() + "\n";
 
         /// <summary>

@@ -23,12 +23,6 @@ namespace ItemDetailServer
         /// <summary>Where the authority's certificate is written as PEM; nothing is written when null.</summary>
         public string CertificatePath { get; set; }
 
-        /// <summary>The seed data file; data.json beside the server when null.</summary>
-        public string DataPath { get; set; }
-
-        /// <summary>When set, replaces the data file's minimum app versions.</summary>
-        public string MinAppVersion { get; set; }
-
         /// <summary>
         /// The options a run gives through its environment: the port of HTTPS_PROXY (http://127.0.0.1:PORT)
         /// and the PEM path of SSL_CERT_FILE, the two variables the app's process reads.
@@ -66,11 +60,6 @@ namespace ItemDetailServer
         /// <summary>The proxy port, the one HTTPS_PROXY names.</summary>
         public int Port { get; private set; }
 
-        /// <summary>The loopback HTTP address the proxy hands tunnels to (http://127.0.0.1:N/).</summary>
-        public Uri HttpAddress { get; private set; }
-
-        public string CertificatePath { get; private set; }
-
         public static ItemDetailServerHost Start(ItemDetailServerOptions options)
         {
             return StartAsync(options).GetAwaiter().GetResult();
@@ -78,14 +67,9 @@ namespace ItemDetailServer
 
         public static async Task<ItemDetailServerHost> StartAsync(ItemDetailServerOptions options)
         {
-            var data = SeedData.Load(options.DataPath ?? SeedData.DefaultPath);
-            if (options.MinAppVersion != null)
-            {
-                data.MinAppVersion.Clear();
-                data.MinAppVersion["default"] = options.MinAppVersion;
-            }
+            var data = SeedData.Load(SeedData.DefaultPath);
 
-            var host = new ItemDetailServerHost { CertificatePath = options.CertificatePath };
+            var host = new ItemDetailServerHost();
             host.Backend = new Backend(data);
             host.Search = new ProductSearch(data);
             var routes = new Routes(host.Backend, host.Search);
@@ -97,11 +81,11 @@ namespace ItemDetailServer
             host.app.Run(routes.HandleAsync);
             await host.app.StartAsync();
 
-            var address = host.app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
-            host.HttpAddress = new Uri(address.EndsWith("/") ? address : address + "/");
+            // The loopback HTTP address the proxy hands tunnels to (http://127.0.0.1:N).
+            var address = new Uri(host.app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First());
 
             var authority = CertificateAuthority.Shared;
-            host.proxy = new HttpsProxy(options.Port, data.Hosts, authority, new IPEndPoint(IPAddress.Loopback, host.HttpAddress.Port));
+            host.proxy = new HttpsProxy(options.Port, data.Hosts, authority, new IPEndPoint(IPAddress.Loopback, address.Port));
             host.proxy.Start();
             host.Port = host.proxy.Port;
             if (options.CertificatePath != null)

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
-using System.Text;
 using Newtonsoft.Json.Linq;
 
 namespace ItemDetailServer
@@ -253,28 +252,6 @@ namespace ItemDetailServer
                 {
                     i++;
                 }
-                else if (c == '#')
-                {
-                    while (i < text.Length && text[i] != '\n')
-                    {
-                        i++;
-                    }
-                }
-                else if (c == '"')
-                {
-                    var sb = new StringBuilder("\"");
-                    i++;
-                    while (i < text.Length && text[i] != '"')
-                    {
-                        if (text[i] == '\\' && i + 1 < text.Length)
-                        {
-                            i++;
-                        }
-                        sb.Append(text[i++]);
-                    }
-                    i++;
-                    tokens.Add(sb.ToString());
-                }
                 else if (char.IsLetterOrDigit(c) || c == '_' || c == '-' || c == '$')
                 {
                     var start = i++;
@@ -359,8 +336,7 @@ namespace ItemDetailServer
                     {
                         var name = Next();
                         Expect(":");
-                        var value = Next();
-                        field.Arguments[name] = value.StartsWith("\"") ? value.Substring(1) : value;
+                        field.Arguments[name] = Next();
                     }
                     Next();
                 }

@@ -1,6 +1,6 @@
 // Replacement for the app's back-end server: the command that runs the server by itself, before the app
 // starts.
-//   ItemDetailServer --port 8443 --cert-out /tmp/soldavex/ca.pem [--data data.json] [--min-app-version 4.0.0]
+//   ItemDetailServer --port 8443 --cert-out /tmp/soldavex/ca.pem
 // Runs until SIGINT or SIGTERM. The PEM file appears once the server answers.
 using System;
 using System.Runtime.InteropServices;
@@ -26,16 +26,8 @@ namespace ItemDetailServer
                         options.CertificatePath = value;
                         i++;
                         break;
-                    case "--data":
-                        options.DataPath = value;
-                        i++;
-                        break;
-                    case "--min-app-version":
-                        options.MinAppVersion = value;
-                        i++;
-                        break;
                     default:
-                        Console.Error.WriteLine("usage: ItemDetailServer --port N --cert-out PATH [--data FILE] [--min-app-version X.Y.Z]");
+                        Console.Error.WriteLine("usage: ItemDetailServer --port N --cert-out PATH");
                         return 2;
                 }
             }

@@ -25,11 +25,6 @@ namespace ItemDetailServer
             return (10 - sum % 10) % 10;
         }
 
-        public static bool HasValidCheckDigit(string code)
-        {
-            return IsDigits(code) && code.Length >= 8 && CheckDigit(code.Substring(0, code.Length - 1)) == code[code.Length - 1] - '0';
-        }
-
         /// <summary>
         /// UPC-E (6 digits, or 7/8 with number system and check digit) to the 12-digit UPC-A.
         /// </summary>

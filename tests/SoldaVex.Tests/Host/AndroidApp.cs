@@ -40,11 +40,11 @@ namespace SoldaVex.Tests.Host
 
         /// <summary>
         /// Starts MainActivity on the device as the test has set it (HostDevice), with no queued
-        /// answers and the app's data in the given folder (a fresh one when none is given).
+        /// answers and the app's data in a fresh folder.
         /// </summary>
-        public static AndroidApp Start(string dataDirectory = null)
+        public static AndroidApp Start()
         {
-            HostDevice.DataDirectory = dataDirectory ?? NewDataDirectory();
+            HostDevice.DataDirectory = Path.Combine(Path.GetTempPath(), "soldavex-tests", Guid.NewGuid().ToString("N"));
             HostDevice.Answers.Clear();
             int firstLogLine;
             lock (HostDevice.LogLines)
@@ -55,8 +55,6 @@ namespace SoldaVex.Tests.Host
             app.ThrowIfCrashed();
             return app;
         }
-
-        public static string NewDataDirectory() => Path.Combine(Path.GetTempPath(), "soldavex-tests", Guid.NewGuid().ToString("N"));
 
         /// <summary>Runs the action on the main thread and waits for it.</summary>
         public void OnMain(Action action)
@@ -147,9 +145,9 @@ namespace SoldaVex.Tests.Host
         }
 
         /// <summary>Waits until the condition, checked on the main thread, holds.</summary>
-        public void WaitUntil(Func<bool> condition, string what, TimeSpan? timeout = null)
+        public void WaitUntil(Func<bool> condition, string what)
         {
-            var deadline = DateTime.UtcNow + (timeout ?? DefaultTimeout);
+            var deadline = DateTime.UtcNow + DefaultTimeout;
             while (!OnMain(condition))
             {
                 if (DateTime.UtcNow > deadline)
@@ -161,10 +159,10 @@ namespace SoldaVex.Tests.Host
         }
 
         /// <summary>Waits until a page of type T is on screen and returns it.</summary>
-        public T WaitForPage<T>(TimeSpan? timeout = null) where T : Page
+        public T WaitForPage<T>() where T : Page
         {
             T page = null;
-            WaitUntil(() => (page = FindShownPages().OfType<T>().LastOrDefault()) != null, typeof(T).Name + " to be shown", timeout);
+            WaitUntil(() => (page = FindShownPages().OfType<T>().LastOrDefault()) != null, typeof(T).Name + " to be shown");
             return page;
         }
 
@@ -183,9 +181,9 @@ namespace SoldaVex.Tests.Host
         public bool LogContains(string text) => Log.Any(line => line.Contains(text));
 
         /// <summary>Waits until a log line since the start contains the text.</summary>
-        public void WaitForLog(string text, TimeSpan? timeout = null)
+        public void WaitForLog(string text)
         {
-            var deadline = DateTime.UtcNow + (timeout ?? DefaultTimeout);
+            var deadline = DateTime.UtcNow + DefaultTimeout;
             while (!LogContains(text))
             {
                 ThrowIfCrashed();
@@ -230,14 +228,9 @@ namespace SoldaVex.Tests.Host
         }
 
         /// <summary>The user leaves the app (OnPause, OnStop) and the run ends.</summary>
-        public void Stop()
-        {
-            Run.Stop();
-        }
-
         public void Dispose()
         {
-            Stop();
+            Run.Stop();
         }
 
         void ThrowIfCrashed()

@@ -6,7 +6,7 @@ using SoldaVex.Std.Models;
 namespace SoldaVex.Tests.Rules
 {
     // The user's kind (store, corp) decides which jobs the app offers; it rests on the token's groups.
-    [Collection("App")]
+    [Collection(SoldaVex.Tests.Host.AppCollection.Name)]
     public class SettingsClaimsTests
     {
         [Fact]

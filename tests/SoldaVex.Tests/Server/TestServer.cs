@@ -12,7 +12,6 @@ namespace SoldaVex.Tests.Server
     public static class TestServer
     {
         public const string ItemDetailApi = "https://itemdetail-prod.example/api/";
-        public const string SearchHost = "https://services.example/";
 
         static readonly Lazy<ItemDetailServerHost> host = new Lazy<ItemDetailServerHost>(() => ItemDetailServerHost.Start(ItemDetailServerOptions.FromEnvironment()));
 
@@ -49,12 +48,12 @@ namespace SoldaVex.Tests.Server
         }
 
         /// <summary>A client that goes the app's way: the default proxy (HTTPS_PROXY) and the system trust.</summary>
-        public static HttpClient Client(string baseAddress = ItemDetailApi)
+        public static HttpClient Client()
         {
             var started = Host;
             return new HttpClient(new HttpClientHandler { UseProxy = true, Proxy = WebRequest.DefaultWebProxy })
             {
-                BaseAddress = new Uri(baseAddress),
+                BaseAddress = new Uri(ItemDetailApi),
                 Timeout = TimeSpan.FromSeconds(20),
             };
         }

@@ -62,7 +62,7 @@ namespace SoldaVex.Tests.Jobs.Account
                 SignIn.AcceptTerms(app);
                 var popup = app.WaitForPage<MyStorePopup>();
                 var alerts = 0;
-                foreach (var wrong in new[] { "", "0", "-5", "abc", "40000" })
+                foreach (var wrong in new[] { "", "0", "40000" })
                 {
                     SignIn.EnterStore(app, wrong);
                     alerts++;

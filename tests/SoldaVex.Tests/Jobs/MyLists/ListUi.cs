@@ -193,9 +193,9 @@ namespace SoldaVex.Tests.Jobs.MyLists
         }
 
         /// <summary>Moves the Default list's items of the action into a new named list, as "Save to My Lists" does.</summary>
-        public static void SaveNamedList(string user, string name, string actionId, string store = "101")
+        public static void SaveNamedList(string user, string name, string actionId)
         {
-            var body = new { ListId = ServerList(user, "Default", store).ListId, ListDescription = name, ListAdditions = new[] { new ActionDto { Id = actionId } } };
+            var body = new { ListId = ServerList(user, "Default").ListId, ListDescription = name, ListAdditions = new[] { new ActionDto { Id = actionId } } };
             using (var client = ServerFor(user))
             {
                 client.PostAsync("lists/save", new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json")).Result.EnsureSuccessStatusCode();

@@ -1,5 +1,5 @@
-// Job 7 of issue 9 (jobs.md B3): what reaches the analytics stand-ins after sign-in, on a phone and on a
-// store handheld.
+// Job 7 of issue 9 (jobs.md B3): what reaches the analytics stand-ins after sign-in on a phone (the store
+// handheld's App Center events are held by SignInTests' Job2).
 using System.Linq;
 using Microsoft.AppCenter;
 using Plugin.GoogleAnalytics;
@@ -7,7 +7,6 @@ using SoldaVex.Std;
 using SoldaVex.Tests.Host;
 using SoldaVex.Tests.Server;
 using Xamarin.Forms;
-using AppCenterAnalytics = Microsoft.AppCenter.Analytics.Analytics;
 
 namespace SoldaVex.Tests.Jobs.Support
 {
@@ -40,23 +39,6 @@ namespace SoldaVex.Tests.Jobs.Support
                 Assert.Equal("101", hits.Single(o => o.ScreenName == "ProductDetail").CustomDimensions[2]);
                 Assert.Equal(user, AppCenter.UserId);
                 Assert.True(app.LogContains("AppCenter: user id set to " + user));
-            }
-        }
-
-        [Fact]
-        public void App_Center_gets_the_handheld_sign_in_events()
-        {
-            var user = TestServer.NewUser("ac");
-            var earlier = AppCenterAnalytics.TrackedEvents.Count;
-            using (var handheld = new Handheld(user, "PRD"))
-            using (var app = handheld.SignIn())
-            {
-                var events = AppCenterAnalytics.TrackedEvents.Skip(earlier).ToList();
-                Assert.Contains(events, o => o.Name == "Garderel SessionStatus" && o.Properties["SessionExists"] == "True");
-                var data = events.Single(o => o.Name == "Garderel SessionData");
-                Assert.Equal(("Production", "PRD", "101"), (data.Properties["MitavelEnvironment"], data.Properties["Lifecycle"], data.Properties["FacilityNo"]));
-                Assert.Equal(user, data.Properties["Winaccountname"]);
-                Assert.Equal(user, AppCenter.UserId);
             }
         }
     }
