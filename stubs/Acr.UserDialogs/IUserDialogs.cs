@@ -19,10 +19,6 @@ namespace Acr.UserDialogs
 
     public interface IProgressDialog : IDisposable
     {
-        string Title { get; set; }
-        bool IsShowing { get; }
-        void Show();
-        void Hide();
     }
 
     public enum InputType

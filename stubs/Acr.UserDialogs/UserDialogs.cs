@@ -19,15 +19,11 @@ namespace Acr.UserDialogs
                 }
                 return instance;
             }
-            set
-            {
-                instance = value;
-            }
         }
 
         public static void Init(Activity activity)
         {
-            instance = new UserDialogsImpl(activity);
+            instance = new UserDialogsImpl();
         }
     }
 }

@@ -4,7 +4,6 @@ using System;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using Android.App;
 using Android.Host;
 
 namespace Acr.UserDialogs
@@ -16,13 +15,6 @@ namespace Acr.UserDialogs
 
         readonly object loadingLock = new object();
         ProgressDialog loading;
-
-        public UserDialogsImpl(Activity activity)
-        {
-            Activity = activity;
-        }
-
-        public Activity Activity { get; }
 
         public IDisposable Toast(string message, TimeSpan? dismissTimer = null)
         {

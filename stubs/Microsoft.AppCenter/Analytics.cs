@@ -31,23 +31,21 @@ namespace Microsoft.AppCenter.Analytics
             var copy = properties == null ? new Dictionary<string, string>() : new Dictionary<string, string>(properties);
             lock (trackedEvents)
             {
-                trackedEvents.Add(new TrackedEvent(name, copy, AppCenter.UserId));
+                trackedEvents.Add(new TrackedEvent(name, copy));
             }
             HostDevice.WriteLog("I", "AppCenterAnalytics", $"{name} {{{string.Join(", ", copy.Select(p => p.Key + "=" + p.Value))}}}");
         }
 
         public class TrackedEvent
         {
-            public TrackedEvent(string name, IReadOnlyDictionary<string, string> properties, string userId)
+            public TrackedEvent(string name, IReadOnlyDictionary<string, string> properties)
             {
                 Name = name;
                 Properties = properties;
-                UserId = userId;
             }
 
             public string Name { get; }
             public IReadOnlyDictionary<string, string> Properties { get; }
-            public string UserId { get; }
         }
     }
 }

@@ -10,18 +10,6 @@ namespace Microsoft.AppCenter
     {
         static readonly List<Type> startedServices = new List<Type>();
 
-        /// <summary>The service types passed to Start, in order, each once.</summary>
-        public static IReadOnlyList<Type> StartedServices
-        {
-            get
-            {
-                lock (startedServices)
-                {
-                    return startedServices.ToList();
-                }
-            }
-        }
-
         /// <summary>The id set by SetUserId; sent with every later event.</summary>
         public static string UserId { get; private set; }
 

@@ -35,7 +35,7 @@ namespace Plugin.GoogleAnalytics
         /// <summary>Starts the tracker with the current Config; hits before this go nowhere.</summary>
         public void InitTracker()
         {
-            Tracker.Start(Config.TrackingId, Config.AppName, Config.AppVersion);
+            Tracker.Start(Config.AppName, Config.AppVersion);
         }
 
         internal void Add(Hit hit)

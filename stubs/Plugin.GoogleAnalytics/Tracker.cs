@@ -10,9 +10,6 @@ namespace Plugin.GoogleAnalytics
     {
         readonly GoogleAnalytics owner;
         readonly Dictionary<int, string> dimensions = new Dictionary<int, string>();
-        string trackingId;
-        string appName;
-        string appVersion;
 
         internal Tracker(GoogleAnalytics owner)
         {
@@ -23,11 +20,8 @@ namespace Plugin.GoogleAnalytics
 
         public bool IsStarted { get; private set; }
 
-        internal void Start(string trackingId, string appName, string appVersion)
+        internal void Start(string appName, string appVersion)
         {
-            this.trackingId = trackingId;
-            this.appName = appName;
-            this.appVersion = appVersion;
             IsStarted = true;
             HostDevice.WriteLog("I", "GoogleAnalytics", $"tracker started for {appName} {appVersion}");
         }
@@ -57,9 +51,6 @@ namespace Plugin.GoogleAnalytics
                 return;
             }
 
-            hit.TrackingId = trackingId;
-            hit.AppName = appName;
-            hit.AppVersion = appVersion;
             hit.UserId = UserId;
             lock (dimensions)
             {
@@ -92,9 +83,6 @@ namespace Plugin.GoogleAnalytics
         public string Action { get; }
         public string Label { get; }
         public long Value { get; }
-        public string TrackingId { get; internal set; }
-        public string AppName { get; internal set; }
-        public string AppVersion { get; internal set; }
         public string UserId { get; internal set; }
         public IReadOnlyDictionary<int, string> CustomDimensions { get; internal set; }
     }

@@ -15,8 +15,6 @@ namespace Xamarin.Essentials
 
     public enum DeviceType
     {
-        Unknown = 0,
-        Physical = 1,
-        Virtual = 2
+        Physical = 1
     }
 }

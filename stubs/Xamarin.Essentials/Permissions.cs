@@ -40,7 +40,6 @@ namespace Xamarin.Essentials
 
     public enum PermissionStatus
     {
-        Unknown = 0,
         Denied = 1,
         Granted = 3
     }

@@ -1,5 +1,5 @@
-// Stand-in for Xamarin.Essentials.Platform (Android): the activity the APIs run against, and the
-// permission results the activity forwards.
+// Stand-in for Xamarin.Essentials.Platform (Android): its init, and the permission results the
+// activity forwards.
 using Android.App;
 using Android.Content.PM;
 using Android.OS;
@@ -8,11 +8,8 @@ namespace Xamarin.Essentials
 {
     public static class Platform
     {
-        public static Activity CurrentActivity { get; private set; }
-
         public static void Init(Activity activity, Bundle bundle)
         {
-            CurrentActivity = activity;
         }
 
         public static void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults)

@@ -11,8 +11,6 @@ namespace Xamarin.Forms
     {
         static bool logListening;
 
-        public static bool IsInitialized { get; private set; }
-
         public static Context Context { get; private set; }
 
         public static void Init(Context activity, Bundle bundle)
@@ -36,8 +34,6 @@ namespace Xamarin.Forms
             // Finds the [assembly: ExportRenderer] and ExportEffect attributes of the loaded assemblies,
             // and their [assembly: Dependency] attributes.
             Internals.Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
-
-            IsInitialized = true;
         }
     }
 }

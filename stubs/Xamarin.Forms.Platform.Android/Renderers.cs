@@ -46,18 +46,11 @@ namespace Xamarin.Forms.Platform.Android
         {
         }
 
-        [Obsolete("This constructor is obsolete as of version 2.5. Please use VisualElementRenderer(Context) instead.")]
-        protected VisualElementRenderer() : this(Forms.Context)
-        {
-        }
-
         public TElement Element { get; private set; }
 
         VisualElement IVisualElementRenderer.Element => Element;
 
         AView IVisualElementRenderer.View => this;
-
-        public event EventHandler<ElementChangedEventArgs<TElement>> ElementChanged;
 
         public void SetElement(TElement element)
         {
@@ -70,7 +63,6 @@ namespace Xamarin.Forms.Platform.Android
 
         protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e)
         {
-            ElementChanged?.Invoke(this, e);
         }
     }
 
@@ -89,8 +81,6 @@ namespace Xamarin.Forms.Platform.Android
 
         public TNativeView Control { get; private set; }
 
-        protected virtual TNativeView CreateNativeControl() => default(TNativeView);
-
         protected void SetNativeControl(TNativeView control)
         {
             Control = control;
@@ -106,27 +96,18 @@ namespace Xamarin.Forms.Platform.Android
         }
     }
 
-    public class FormsEditTextBase : EditText
-    {
-        public FormsEditTextBase(Context context) : base(context)
-        {
-        }
-    }
-
-    public class FormsEditText : FormsEditTextBase
+    public class FormsEditText : EditText
     {
         public FormsEditText(Context context) : base(context)
         {
         }
     }
 
-    public abstract class EntryRendererBase<TControl> : ViewRenderer<Entry, TControl> where TControl : AView
+    public class EntryRenderer : ViewRenderer<Entry, FormsEditText>
     {
-        protected EntryRendererBase(Context context) : base(context)
+        public EntryRenderer(Context context) : base(context)
         {
         }
-
-        protected abstract FormsEditText EditText { get; }
 
         protected override void OnElementChanged(ElementChangedEventArgs<Entry> e)
         {
@@ -137,21 +118,10 @@ namespace Xamarin.Forms.Platform.Android
             }
             if (Control == null)
             {
-                SetNativeControl(CreateNativeControl());
+                SetNativeControl(new FormsEditText(Context));
             }
-            EditText.Text = Element.Text;
+            Control.Text = Element.Text;
         }
-    }
-
-    public class EntryRenderer : EntryRendererBase<FormsEditText>
-    {
-        public EntryRenderer(Context context) : base(context)
-        {
-        }
-
-        protected override FormsEditText EditText => Control;
-
-        protected override FormsEditText CreateNativeControl() => new FormsEditText(Context);
     }
 
     public class ButtonRenderer : ViewRenderer<Button, AButton>
@@ -159,8 +129,6 @@ namespace Xamarin.Forms.Platform.Android
         public ButtonRenderer(Context context) : base(context)
         {
         }
-
-        protected override AButton CreateNativeControl() => new AButton(Context);
 
         protected override void OnElementChanged(ElementChangedEventArgs<Button> e)
         {
@@ -171,7 +139,7 @@ namespace Xamarin.Forms.Platform.Android
             }
             if (Control == null)
             {
-                SetNativeControl(CreateNativeControl());
+                SetNativeControl(new AButton(Context));
             }
             Control.Text = Element.Text;
         }
@@ -183,8 +151,6 @@ namespace Xamarin.Forms.Platform.Android
         {
         }
 
-        protected override TextView CreateNativeControl() => new TextView(Context);
-
         protected override void OnElementChanged(ElementChangedEventArgs<Label> e)
         {
             base.OnElementChanged(e);
@@ -194,7 +160,7 @@ namespace Xamarin.Forms.Platform.Android
             }
             if (Control == null)
             {
-                SetNativeControl(CreateNativeControl());
+                SetNativeControl(new TextView(Context));
             }
             Control.Text = Element.Text;
         }

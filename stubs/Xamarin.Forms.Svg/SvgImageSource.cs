@@ -18,27 +18,15 @@ namespace Xamarin.Forms.Svg
             BindableProperty.Create(nameof(Source), typeof(string), typeof(SvgImageSource), null, propertyChanged: OnSourcePropertyChanged);
 
         public static readonly BindableProperty WidthProperty =
-            BindableProperty.Create(nameof(Width), typeof(double), typeof(SvgImageSource), 0d);
+            BindableProperty.Create("Width", typeof(double), typeof(SvgImageSource), 0d);
 
         public static readonly BindableProperty HeightProperty =
-            BindableProperty.Create(nameof(Height), typeof(double), typeof(SvgImageSource), 0d);
+            BindableProperty.Create("Height", typeof(double), typeof(SvgImageSource), 0d);
 
         public string Source
         {
             get { return (string)GetValue(SourceProperty); }
             set { SetValue(SourceProperty, value); }
-        }
-
-        public double Width
-        {
-            get { return (double)GetValue(WidthProperty); }
-            set { SetValue(WidthProperty, value); }
-        }
-
-        public double Height
-        {
-            get { return (double)GetValue(HeightProperty); }
-            set { SetValue(HeightProperty, value); }
         }
 
         /// <summary>Registers the assembly whose embedded resources hold the SVG files (default: the caller's).</summary>

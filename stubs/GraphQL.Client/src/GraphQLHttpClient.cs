@@ -1,5 +1,5 @@
 // Stand-in for GraphQL.Client.Http.GraphQLHttpClient: posts each request as JSON to the end point with the
-// HttpClient it is given and reads the answer's data and errors.
+// HttpClient it is given and reads the answer's data.
 using System;
 using System.Net.Http;
 using System.Text;
@@ -26,7 +26,7 @@ namespace GraphQL.Client.Http
 
         /// <summary>
         /// Posts the request; a status outside 2xx throws HttpRequestException, otherwise the body's
-        /// "data" and "errors" are returned.
+        /// "data" is returned.
         /// </summary>
         public async Task<GraphQLResponse<TResponse>> SendQueryAsync<TResponse>(GraphQLRequest request, CancellationToken cancellationToken = default)
         {

@@ -26,7 +26,7 @@ namespace GraphQL.Client.Serializer.Newtonsoft
             return JsonConvert.SerializeObject(request, JsonSerializerSettings);
         }
 
-        /// <summary>Reads the "data" and "errors" members of a response body.</summary>
+        /// <summary>Reads the "data" member of a response body.</summary>
         public Task<GraphQLResponse<TResponse>> DeserializeFromUtf8StreamAsync<TResponse>(Stream stream, CancellationToken cancellationToken)
         {
             using (var reader = new StreamReader(stream))

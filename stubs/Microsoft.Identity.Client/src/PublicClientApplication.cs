@@ -38,16 +38,6 @@ namespace Microsoft.Identity.Client
 
         internal string ClientId { get; }
 
-        internal string RedirectUri { get; set; }
-
-        internal string IosKeychainSecurityGroup { get; set; }
-
-        internal AzureCloudInstance CloudInstance { get; set; }
-
-        internal string Tenant { get; set; }
-
-        internal bool ValidateAuthority { get; set; }
-
         private List<Account> Cache
         {
             get
@@ -170,7 +160,7 @@ namespace Microsoft.Identity.Client
             var token = Base64Url.EncodeToString(Encoding.UTF8.GetBytes(header)) + "."
                 + Base64Url.EncodeToString(Encoding.UTF8.GetBytes(payload.ToJsonString())) + ".";
 
-            return new AuthenticationResult(token, account, expiresOn);
+            return new AuthenticationResult(token);
         }
 
         private static bool SameUser(string left, string right)

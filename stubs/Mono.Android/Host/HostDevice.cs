@@ -41,14 +41,6 @@ namespace Android.Host
             Console.WriteLine(line);
         }
 
-        public static bool LogContains(string text)
-        {
-            lock (LogLines)
-            {
-                return LogLines.Exists(l => l.Contains(text));
-            }
-        }
-
         /// <summary>The app's private files (Android's files dir): Application.Properties and the like.</summary>
         public static string DataDirectory { get; set; } = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "SoldaVex");
 

@@ -45,13 +45,10 @@ namespace Java.Interop
 
     public sealed class JniType
     {
-        public JniType(string name)
+        public JniType()
         {
-            Name = name;
             PeerReference = JniObjectReference.NewReference();
         }
-
-        public string Name { get; }
 
         public JniObjectReference PeerReference { get; }
     }

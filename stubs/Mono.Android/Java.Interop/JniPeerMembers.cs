@@ -21,7 +21,7 @@ namespace Java.Interop
 
         public Type ManagedPeerType { get; }
 
-        public JniType JniPeerType => jniPeerType ??= new JniType(JniPeerTypeName);
+        public JniType JniPeerType => jniPeerType ??= new JniType();
 
         public JniInstanceMethods InstanceMethods { get; }
 

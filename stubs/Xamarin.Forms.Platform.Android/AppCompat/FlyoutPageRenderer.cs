@@ -26,8 +26,8 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
             Element = element;
             if (firstElement && element != null)
             {
-                AddView(new FlyoutPageContainer(Context, isFlyout: false));
-                AddView(new FlyoutPageContainer(Context, isFlyout: true) { TopPadding = StatusBarHeight });
+                AddView(new FlyoutPageContainer(Context));
+                AddView(new FlyoutPageContainer(Context) { TopPadding = StatusBarHeight });
             }
         }
     }
@@ -42,12 +42,9 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
 
     internal class FlyoutPageContainer : FormsViewGroup
     {
-        public FlyoutPageContainer(Context context, bool isFlyout) : base(context)
+        public FlyoutPageContainer(Context context) : base(context)
         {
-            IsFlyout = isFlyout;
         }
-
-        public bool IsFlyout { get; }
 
         public int TopPadding { get; set; }
     }

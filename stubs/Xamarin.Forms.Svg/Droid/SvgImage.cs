@@ -3,11 +3,8 @@ namespace Xamarin.Forms.Svg.Droid
 {
     public static class SvgImage
     {
-        public static bool IsInitialized { get; private set; }
-
         public static void Init()
         {
-            IsInitialized = true;
         }
     }
 }

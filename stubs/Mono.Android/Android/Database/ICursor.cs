@@ -6,11 +6,8 @@ namespace Android.Database
     public interface ICursor : IDisposable
     {
         int Count { get; }
-        int ColumnCount { get; }
         bool MoveToFirst();
-        bool MoveToNext();
         string GetString(int columnIndex);
-        int GetColumnIndex(string columnName);
         void Close();
     }
 }

@@ -22,18 +22,10 @@ namespace Android.Database
 
         public int Count => rows.Count;
 
-        public int ColumnCount => columnNames.Length;
-
         public bool MoveToFirst()
         {
             position = 0;
             return rows.Count > 0;
-        }
-
-        public bool MoveToNext()
-        {
-            position++;
-            return position < rows.Count;
         }
 
         public string GetString(int columnIndex)
@@ -44,8 +36,6 @@ namespace Android.Database
             }
             return rows[position][columnIndex];
         }
-
-        public int GetColumnIndex(string columnName) => Array.IndexOf(columnNames, columnName);
 
         public void Close()
         {

@@ -12,8 +12,6 @@ namespace Android.Net
 
         public static Uri Parse(string uriString) => new Uri(uriString);
 
-        public string Scheme => uri.Scheme;
-
         public string Authority => uri.Authority;
 
         public string Path => uri.AbsolutePath;

@@ -58,8 +58,6 @@ namespace Android.OS
             this.looper = looper;
         }
 
-        public Looper Looper => looper;
-
         public bool Post(Action action) => looper.Enqueue(action);
 
         // A pending timer is kept here until it fires: an unreferenced Timer may be collected first.

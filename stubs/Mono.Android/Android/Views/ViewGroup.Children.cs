@@ -18,7 +18,7 @@ namespace Android.Views
         {
             children.Add(child);
             OnViewAdded(child);
-            ChildViewAdded?.Invoke(this, new ChildViewAddedEventArgs(this, child));
+            ChildViewAdded?.Invoke(this, new ChildViewAddedEventArgs(child));
         }
 
         public virtual void OnViewAdded(View child)
@@ -27,13 +27,10 @@ namespace Android.Views
 
         public class ChildViewAddedEventArgs : EventArgs
         {
-            public ChildViewAddedEventArgs(View parent, View child)
+            public ChildViewAddedEventArgs(View child)
             {
-                Parent = parent;
                 Child = child;
             }
-
-            public View Parent { get; }
 
             public View Child { get; }
         }
