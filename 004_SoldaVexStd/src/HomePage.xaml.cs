@@ -358,10 +358,11 @@ namespace SoldaVex.Std
                 HoneywellScanner.StopScanner();
             }
 
-            // With InitializeLogin set, every appearance, including returning from pushed pages,
-            // runs the whole login flow again.
+            // InitializeLogin asks for one login flow the next time this page appears; it is
+            // cleared here so that returning from pushed pages does not run it again.
             if (InitializeLogin)
             {
+                InitializeLogin = false;
                 Init();
             }
             else

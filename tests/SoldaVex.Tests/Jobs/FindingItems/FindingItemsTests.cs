@@ -98,7 +98,7 @@ namespace SoldaVex.Tests.Jobs.FindingItems
 
                 app.WaitUntil(() => Texts(detail).Contains("Remove From List"), "the remove button");
                 var texts = app.OnMain(() => Texts(detail));
-                Assert.Equal(new[] { "Action:", "OUT OF STOCK", "Change", "Selected List: Default", "Change", "View List", "Whole Milk - 1 GAL", "SKU: 100001", "Case GTIN: 41000000010", "ACTIVE" }, texts.Take(10));
+                Assert.Equal(new[] { "Action:", "OUT OF STOCK", "Change", "Selected List: Default", "Change", "View List", "Whole Milk - 1 GAL", "SKU: 100001", "Case GTIN: 10041000000017", "ACTIVE" }, texts.Take(10));
                 Assert.Contains("BOH: 12 EA", texts);
                 Assert.Contains("Retail: REG - 3.49 ", texts);
                 Assert.Contains("Next Delivery: " + DateTime.Today.AddDays(1).ToString("MM/dd/yyyy") + " - 8", texts);

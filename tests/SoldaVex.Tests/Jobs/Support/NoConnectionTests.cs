@@ -30,10 +30,13 @@ namespace SoldaVex.Tests.Jobs.Support
                     Assert.Same(page, app.CurrentPage);
 
                     HostDevice.IsOnline = true;
+                    TestServer.Host.Backend.AcceptTerms(user, null);
                     app.OnMain(() => AndroidApp.FindByAutomationId<Button>(page, "buttonTryAgain").SendClicked());
-                    app.WaitUntil(() => Application.Current.MainPage.Navigation.ModalStack.Count == 0 && Application.Current.MainPage.Navigation.NavigationStack.Count == 2, "the sign-in to push MasterPage again");
+                    SignIn.AcceptTerms(app);
                     app.WaitForPage<ProductSearchPage>();
-                    Assert.True(app.LogContains("MSAL: Silent token for " + user));
+                    // HomePage shows again when the terms close; it signs in once, and one MasterPage is pushed.
+                    Assert.Single(app.Log.SkipWhile(o => !o.Contains("still no internet")), o => o.Contains("MSAL: Silent token for " + user));
+                    Assert.Equal(new[] { typeof(HomePage), typeof(MasterPage) }, app.OnMain(() => Application.Current.MainPage.Navigation.NavigationStack.Select(o => o.GetType()).ToList()));
                     Assert.IsType<MasterPage>(app.ShownPages[1]);
                     Assert.Null(app.ShownPages.OfType<ManageStoresView>().FirstOrDefault());
                 }
