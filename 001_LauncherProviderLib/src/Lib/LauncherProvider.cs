@@ -52,13 +52,15 @@ namespace LauncherProviderLib.Lib
                 return GetDebugSession();
             }
 
+            ICursor cursor = null;
+
             try
             {
                 var loader = new CursorLoader(Application.Context, Android.Net.Uri.Parse(SessionUriString), null, null, null, null);
 
                 // LoadInBackground runs synchronously on the calling thread, so calling this from
                 // the UI thread blocks it until the provider answers.
-                var cursor = (ICursor)loader.LoadInBackground();
+                cursor = (ICursor)loader.LoadInBackground();
 
                 if (cursor == null)
                 {
@@ -79,6 +81,10 @@ namespace LauncherProviderLib.Lib
             {
                 Log.Error(TAG, "Exception in GetSession: " + e.Message);
             }
+            finally
+            {
+                cursor?.Close();
+            }
 
             return null;
         }
@@ -93,12 +99,14 @@ namespace LauncherProviderLib.Lib
                 return GetDebugConfig();
             }
 
+            ICursor cursor = null;
+
             try
             {
 
                 var loader = new CursorLoader(Application.Context, Android.Net.Uri.Parse(ConfigUriString), null, null, null, null);
 
-                var cursor = (ICursor)loader.LoadInBackground();
+                cursor = (ICursor)loader.LoadInBackground();
 
                 if (cursor == null)
                 {
@@ -117,6 +125,10 @@ namespace LauncherProviderLib.Lib
             catch (Exception e)
             {
                 Log.Error(TAG, "Exception in GetConfig: " + e.Message);
+            }
+            finally
+            {
+                cursor?.Close();
             }
 
             return null;
