@@ -28,7 +28,7 @@ namespace SoldaVex.Std
 		protected override void OnAppearing()
 		{
 			base.OnAppearing();
-			editorNotes.Text = Note.Notes;
+			editorNotes.Text = Note?.Notes;
 			editorNotes.Focus();
 			Analytics.SendView(nameof(ActionNotePopup));
 		}
@@ -56,7 +56,7 @@ namespace SoldaVex.Std
 
 		void Handle_TextChanged(object sender, TextChangedEventArgs e)
 		{
-			if (editorNotes.Text.Length > MAX_NOTE_LENGTH)
+			if (editorNotes.Text != null && editorNotes.Text.Length > MAX_NOTE_LENGTH)
 			{
 				// Reverting to the previous text refuses any edit that would pass 150 characters,
 				// so the editor never holds more than MAX_NOTE_LENGTH.
