@@ -30,9 +30,18 @@ namespace SoldaVex.Std.Helpers
          
             if (readers != null && readers.Count > 0)
             {
+                var previousReader = _barcodeReader;
+                if (previousReader != null)
+                {
+                    previousReader.BarcodeDataReady -= MBarcodeReader_BarcodeDataReady;
+                    if (previousReader.IsReaderOpened)
+                        await previousReader.CloseAsync();
+                    previousReader.Dispose();
+                }
+
                 _barcodeReader = new BarcodeReader(readers.FirstOrDefault().ScannerName);
-                // Each call makes a new reader and subscribes again; OnSleep removes only the
-                // handler on the reader held at that time.
+                // Each call makes a new reader and subscribes again; the reader before it was
+                // unsubscribed, closed and disposed above.
                 _barcodeReader.BarcodeDataReady += MBarcodeReader_BarcodeDataReady;
                
                 if (!_barcodeReader.IsReaderOpened)
