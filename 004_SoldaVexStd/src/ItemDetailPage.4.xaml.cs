@@ -12,6 +12,8 @@ namespace SoldaVex.Std
         /// </summary>
         public ItemDetailPage ()
 		{
+			InitializeComponent();
+
 			// Every page instance gets its own new view model.
 			BindingContext = new ItemDetailViewModel();
 		}
