@@ -374,6 +374,7 @@ namespace SoldaVex.Std
                     // For example, 2 display locations gives 85*2+80 = 250.
                     var displaylistHeight = ((85 * DisplayLocationCount) + baseDisplayListHeight);
                     itemDisplayList.HeightRequest = displaylistHeight;
+                    itemDisplayList.IsVisible = true;
                 }
                 else
                 {
