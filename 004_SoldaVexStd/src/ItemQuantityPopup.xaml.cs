@@ -48,8 +48,8 @@ namespace SoldaVex.Std
                 // The page is popped before the callbacks run, so ItemQuantityChanged is awaited
                 // after it has closed.
                 await Navigation.PopModalAsync();
-                // If ItemQuantityChanged is null, this awaits a null task and throws.
-                await ItemQuantityChanged?.Invoke(quantity);
+                // If ItemQuantityChanged is null, a completed task is awaited instead.
+                await (ItemQuantityChanged?.Invoke(quantity) ?? Task.CompletedTask);
                 InitialItemQuantitySaved?.Invoke();
             }
             else
