@@ -809,7 +809,8 @@ namespace SoldaVex.Std.Models
                 CopsId = this.CopsId,
                 IsDeleted = this.IsDeleted,
                 UnfoundListId = this.UnfoundListId,
-                Warehouse = this.Warehouse
+                Warehouse = this.Warehouse,
+                WarehouseFilter = this.WarehouseFilter
             };
         }
 
