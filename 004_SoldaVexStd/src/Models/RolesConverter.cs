@@ -31,9 +31,17 @@ namespace SoldaVex.Std.Models
 
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
-            // A null value writes nothing at all for the property.
-            if (value != null)
-                writer.WriteValue(value);
+            // A null value is written as JSON null.
+            if (value == null)
+            {
+                writer.WriteNull();
+                return;
+            }
+
+            writer.WriteStartArray();
+            foreach (var element in (List<T>)value)
+                serializer.Serialize(writer, element);
+            writer.WriteEndArray();
         }
 
         #endregion
