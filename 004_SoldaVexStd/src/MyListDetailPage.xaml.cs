@@ -148,7 +148,7 @@ namespace SoldaVex.Std
                     // because changing ListItemGroups while it is being enumerated would throw.
                     // Removing the item inside the inner loop is safe only because the break
                     // follows right away.
-                    if (!group.Any()) itemRemove = group;
+                    if (!group.Any() && !group.IsCollapsed) itemRemove = group;
                 }
                 if (itemRemove != null) ListDetailVm.ListItemGroups.Remove(itemRemove);
 
@@ -248,10 +248,11 @@ namespace SoldaVex.Std
             ItemDetailService.Instance.ShowLoading("Refreshing...");
             // RefreshList replaces the held list. If it returns null, the page keeps showing the
             // old groups and nothing else is touched.
-            _dtoList = await ItemDetailService.Instance.RefreshList(_dtoList.ListId);
+            var refreshedList = await ItemDetailService.Instance.RefreshList(_dtoList.ListId);
             ItemDetailService.Instance.HideLoading();
 
-            if (_dtoList == null) return;
+            if (refreshedList == null) return;
+            _dtoList = refreshedList;
 
             if (_dtoList.LastRefreshed.HasValue)
             {

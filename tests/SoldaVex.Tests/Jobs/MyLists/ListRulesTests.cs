@@ -136,12 +136,15 @@ namespace SoldaVex.Tests.Jobs.MyLists
                 AddToDefault(user, 100002, "act-oos");
                 app.OnMainAsync(() => item.Navigation.PopAsync());
                 var list = OpenList(app, OpenMyLists(app, "Default"), "Default");
-                app.OnMain(() => Tap(Label(GroupHeader(list, "OUT OF STOCK"), "Notes")));
-                var popup = app.WaitForPage<ActionNotePopup>();
                 using (var client = ServerFor(user))
                 {
                     client.DeleteAsync("lists/" + ServerList(user, "Default").ListId).Result.EnsureSuccessStatusCode();
                 }
+                // A refresh the server refuses keeps the list, so its notes still open.
+                app.OnMain(() => Tap(list.FindByName<Label>("RefreshProductStatusImage")));
+                app.WaitUntil(() => !Std.Helpers.Settings.ShowLoading, "the refresh's end");
+                app.OnMain(() => Tap(Label(GroupHeader(list, "OUT OF STOCK"), "Notes")));
+                var popup = app.WaitForPage<ActionNotePopup>();
                 app.OnMain(() =>
                 {
                     popup.FindByName<Editor>("editorNotes").Text = "lost";

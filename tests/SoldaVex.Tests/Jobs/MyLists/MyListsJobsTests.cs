@@ -70,10 +70,14 @@ namespace SoldaVex.Tests.Jobs.MyLists
                 Assert.Same(list, app.CurrentPage);
                 Assert.Equal("check the back room", ServerList(user, "Default").ActionNotes.Single(o => o.ActionId == "act-price").Notes);
 
+                // A delete in one group leaves a collapsed group, empty while collapsed, on the page.
+                app.OnMain(() => Tap(Label(GroupHeader(list, "PRICE CHECK"), "\uf147")));
                 app.Answer("Yes");
                 app.OnMain(() => Tap(AndroidApp.Find<Label>(Row<Std.Models.ListItemDto>(Details(list), o => o.Sku == 100002).View, o => o.Text == "\uf1f8")));
                 app.WaitUntil(() => !Texts(Details(list)).Contains("100002 - 2% Milk"), "the row gone");
                 Assert.Equal(new[] { 100001, 100003 }, ServerList(user, "Default").ListItems.Select(o => o.Sku).OrderBy(o => o));
+                Assert.Equal(new[] { "OUT OF STOCK", "PRICE CHECK" }, app.OnMain(() => Groups(list).Select(g => g.ActionTitle).ToArray()));
+                app.OnMain(() => Tap(Label(GroupHeader(list, "PRICE CHECK"), "\uf196")));
 
                 app.OnMain(() => Tap(Label(Row<Std.Models.ListItemDto>(Details(list), o => o.Sku == 100003).View, "100003 - Potato Chips")));
                 var item = app.WaitForPage<ItemDetailPage>();
