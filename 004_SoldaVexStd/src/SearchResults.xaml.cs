@@ -182,17 +182,26 @@ namespace SoldaVex.Std {
 				results = await MitavelComAPI.GetSearchResults(State.Keyword, State.Page, State.SelectedFacet.FauxTaxonomy);
 			}
 
-			if(results != null)
+			if(results != null && results.Products != null && results.Products.Any())
 			{
 				
 				State.TotalCount = results.TotalCount;
 			
-				if(results.Products != null && results.Products.Any())
-				{
-					State.TotalItems = results.Products.Count();
-					State.Products = new ObservableCollection<Models.Product>(results.Products);
-					ChildView.ItemsSource = State.Products;
-				}
+				State.TotalItems = results.Products.Count();
+				State.Products = new ObservableCollection<Models.Product>(results.Products);
+				ChildView.ItemsSource = State.Products;
+				NoResults.IsVisible = false;
+				SearchListViews.IsVisible = true;
+			}
+			else
+			{
+				State.TotalCount = 0;
+				State.TotalItems = 0;
+				State.Products = new ObservableCollection<Models.Product>();
+				ChildView.ItemsSource = State.Products;
+				NoResultsLbl.Text = State.Keyword + " cannot be found.";
+				NoResults.IsVisible = true;
+				SearchListViews.IsVisible = false;
 			}
 
 			ItemDetailService.Instance.HideLoading();
