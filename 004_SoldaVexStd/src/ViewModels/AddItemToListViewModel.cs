@@ -277,7 +277,8 @@ namespace SoldaVex.Std.ViewModels
 				return;
 			}
 
-			await AddItemToListSubmit?.Invoke(addToListDto);
+			if (AddItemToListSubmit != null)
+				await AddItemToListSubmit.Invoke(addToListDto);
 			await Navigation?.PopAsync();
 		}
 
