@@ -35,7 +35,7 @@ namespace SoldaVex.Std.ViewModels
         }
         public string ItemDescription { get; set; }
         public Uri ImageUrl { get; set; }
-        public ICommand CloseCommand { get { return new Command(async () => await Navigation?.PopModalAsync()); } }
+        public ICommand CloseCommand { get { return new Command(async () => await (Navigation?.PopModalAsync() ?? System.Threading.Tasks.Task.CompletedTask)); } }
 
         public ICommand ReportImageCommand { get { return new Command(async () => await ReportImage()); } }
 
@@ -44,7 +44,7 @@ namespace SoldaVex.Std.ViewModels
             // With no item there is nothing to report, so the modal just closes.
             if (item == null)
             {
-                await Navigation?.PopModalAsync();
+                await (Navigation?.PopModalAsync() ?? System.Threading.Tasks.Task.CompletedTask);
                 return;
             }
 
@@ -68,7 +68,7 @@ namespace SoldaVex.Std.ViewModels
                 // The toast and the close happen whatever the service call returns; only an
                 // exception stops them.
                 UserDialogs.Instance.Toast("Thank you for reporting this image!", TimeSpan.FromSeconds(5));
-                await Navigation?.PopModalAsync();
+                await (Navigation?.PopModalAsync() ?? System.Threading.Tasks.Task.CompletedTask);
             }
         }
     }
