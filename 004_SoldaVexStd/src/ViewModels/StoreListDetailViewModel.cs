@@ -95,8 +95,8 @@ namespace SoldaVex.Std.ViewModels
         {
             get
             {
-                // Throws if the list has no description.
-                return PublishedList.Description.StartsWith("AutoList", StringComparison.InvariantCultureIgnoreCase);
+                // A list with no description is not an auto list.
+                return PublishedList.Description?.StartsWith("AutoList", StringComparison.InvariantCultureIgnoreCase) ?? false;
             }
         }
 
@@ -860,7 +860,8 @@ namespace SoldaVex.Std.ViewModels
                 if (refreshList)
                 {
                     PublishedListDto updatedList = await ItemDetailService.Instance.GetPublishedList(PublishedList.ListId);
-                    items = updatedList?.PublishedListItems;
+                    if (updatedList != null)
+                        items = updatedList.PublishedListItems;
                 }
 
                 List<PublishedListItemDto> filteredItems = new List<PublishedListItemDto>();

@@ -1,4 +1,5 @@
 using System.Linq;
+using Android.Host;
 using SoldaVex.Std;
 using SoldaVex.Std.CustomControls;
 using SoldaVex.Std.Views;
@@ -54,6 +55,20 @@ namespace SoldaVex.Tests.Jobs.StoreListJobs
                 app.OnMain(() => ItemList(detail).NotifyRowTapped(0));
                 var itemPage = app.WaitForPage<ItemDetailPage>();
                 app.WaitUntil(() => Shown(itemPage).Contains("SKU: 100002"), "the item's details");
+
+                // Back on the list offline, its reload fails and the items it holds stay.
+                try
+                {
+                    HostDevice.IsOnline = false;
+                    app.OnMainAsync(() => itemPage.Navigation.PopAsync());
+                    app.WaitForPage<NoConnectionPage>();
+                    app.WaitUntil(() => !Std.Helpers.Settings.ShowLoading, "the reload's end");
+                    Assert.Equal(3, app.OnMain(() => Items(detail)).Count);
+                }
+                finally
+                {
+                    HostDevice.IsOnline = true;
+                }
             }
         }
 
