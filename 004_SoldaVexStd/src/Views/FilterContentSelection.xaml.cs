@@ -85,7 +85,7 @@ namespace SoldaVex.Std.Views
             FiltersLayout.Children.Clear();
             // Once the property has changed, ViewType already holds the new value. Each entry
             // becomes one button, so duplicate entries give duplicate buttons.
-            foreach (var type in ViewType)
+            foreach (var type in ViewType ?? Enumerable.Empty<string>())
             {
                 FiltersLayout.Children.Add(CreateButton(type));
             }
