@@ -76,9 +76,9 @@ namespace Evsanix.DataCapture.Barcode.Count.Capture.Map
             const string __id = "column.(I)Ljava/util/List;";
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (index);
-            // A nonvirtual call binds to the BarcodeSpatialGrid implementation itself; Row uses
+            // An abstract call dispatches to the implementation of the object's runtime class; Row uses
             // the same binding.
-            var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+            var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
             // The list wraps the Java list and takes over the returned reference.
             return global::Android.Runtime.JavaList<global::Evsanix.DataCapture.Barcode.Data.Barcode>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
@@ -119,7 +119,7 @@ namespace Evsanix.DataCapture.Barcode.Count.Capture.Map
             const string __id = "row.(I)Ljava/util/List;";
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (index);
-            var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+            var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
             return global::Android.Runtime.JavaList<global::Evsanix.DataCapture.Barcode.Data.Barcode>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
