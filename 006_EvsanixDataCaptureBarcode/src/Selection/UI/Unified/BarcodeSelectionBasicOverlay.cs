@@ -438,11 +438,11 @@ namespace Evsanix.DataCapture.Barcode.Selection.UI.Unified
             }
 
             // Brush values set before initialisation were only stored by their change handlers, so
-            // they are pushed here. A brush that was never set is still at its null default.
-            Current.TrackedBrush = TrackedBrush;
-            Current.AimedBrush = AimedBrush;
-            Current.SelectedBrush = SelectedBrush;
-            Current.SelectingBrush = SelectingBrush;
+            // they are pushed here. A brush that was never set is still at its null default and is skipped.
+            if (TrackedBrush != null) Current.TrackedBrush = TrackedBrush;
+            if (AimedBrush != null) Current.AimedBrush = AimedBrush;
+            if (SelectedBrush != null) Current.SelectedBrush = SelectedBrush;
+            if (SelectingBrush != null) Current.SelectingBrush = SelectingBrush;
             // These two properties read from Current, so this pushes the implementation's own
             // values back to it.
             Current.ShouldShowScanAreaGuides = ShouldShowScanAreaGuides;
@@ -470,9 +470,10 @@ namespace Evsanix.DataCapture.Barcode.Selection.UI.Unified
                 previousStyle,
                 overlay);
 
-            // While this runs, the field still holds a non-null implementation, so
+            // While this runs, the field already holds the new implementation, so
             // InitializeOverlay makes no factory call here and only pushes the stored property
             // values through Current.
+            overlay.implementation = newImplementation;
             overlay.InitializeOverlay(overlay.Parent as DataCaptureView);
 
             return newImplementation;
