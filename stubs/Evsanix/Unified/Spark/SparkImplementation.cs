@@ -98,10 +98,8 @@ namespace Evsanix.DataCapture.Barcode.Spark.Capture.Unified.Implementation
         {
             add
             {
-                var handler = value;
-                DependencyRegistry<EventHandler<Capture.SparkScanEventArgs>>.Add(handler, (sender, args) =>
-                    handler(sparkScan, new SparkScanEventArgs(sparkScan, SparkScanSessionImplementation.FromNative(args.Session), DependencyRegistry<IFrameData>.Get(args.FrameData))));
-                PlatformImpl.BarcodeScanned += DependencyRegistry<EventHandler<Capture.SparkScanEventArgs>>.Get(handler);
+                DependencyRegistry<EventHandler<Capture.SparkScanEventArgs>>.Add(value, Wrap(value));
+                PlatformImpl.BarcodeScanned += DependencyRegistry<EventHandler<Capture.SparkScanEventArgs>>.Get(value);
             }
             remove
             {
@@ -110,6 +108,32 @@ namespace Evsanix.DataCapture.Barcode.Spark.Capture.Unified.Implementation
                     PlatformImpl.BarcodeScanned -= handler;
                 }
             }
+        }
+
+        /// <summary>
+        /// As BarcodeScanned, but registered under the delegate and this event's name, so that the same
+        /// handler on both events keeps two native ones apart.
+        /// </summary>
+        public override event EventHandler<SparkScanEventArgs> SessionUpdated
+        {
+            add
+            {
+                DependencyRegistry<EventHandler<Capture.SparkScanEventArgs>>.Add((value, nameof(SessionUpdated)), Wrap(value));
+                PlatformImpl.SessionUpdated += DependencyRegistry<EventHandler<Capture.SparkScanEventArgs>>.Get((value, nameof(SessionUpdated)));
+            }
+            remove
+            {
+                if (DependencyRegistry<EventHandler<Capture.SparkScanEventArgs>>.TryGet((value, nameof(SessionUpdated)), out var handler) && handler != null)
+                {
+                    PlatformImpl.SessionUpdated -= handler;
+                }
+            }
+        }
+
+        private EventHandler<Capture.SparkScanEventArgs> Wrap(EventHandler<SparkScanEventArgs> handler)
+        {
+            return (sender, args) =>
+                handler(sparkScan, new SparkScanEventArgs(sparkScan, SparkScanSessionImplementation.FromNative(args.Session), DependencyRegistry<IFrameData>.Get(args.FrameData)));
         }
     }
 

@@ -20,6 +20,7 @@ namespace Evsanix.DataCapture.Barcode.Spark.Capture.Unified.Shared
         public abstract void AddListener(ISparkScanListener listener);
         public abstract void RemoveListener(ISparkScanListener listener);
         public abstract event EventHandler<SparkScanEventArgs> BarcodeScanned;
+        public abstract event EventHandler<SparkScanEventArgs> SessionUpdated;
     }
 
     internal class SparkScanFactory

@@ -106,10 +106,10 @@ namespace Evsanix.DataCapture.Barcode.Spark.Capture.Unified
         /// </summary>
         public event EventHandler<SparkScanEventArgs> SessionUpdated
         {
-            // This adds to and removes from the BarcodeScanned event, so a SessionUpdated handler
-            // is called whenever BarcodeScanned fires.
-            add => Current.BarcodeScanned += value;
-            remove => Current.BarcodeScanned -= value;
+            // This adds to and removes from the implementation's SessionUpdated event, so a handler
+            // is called after each processed frame.
+            add => Current.SessionUpdated += value;
+            remove => Current.SessionUpdated -= value;
         }
 
         /// <summary>
