@@ -17,6 +17,9 @@ namespace Evsanix.DataCapture.Barcode.Spark.UI.Unified.Implementation
     internal class SparkScanViewImplementation : SparkScanViewAbstract
     {
         private readonly SparkScanViewSettings viewSettings;
+
+        private readonly System.Collections.Generic.Dictionary<EventHandler<SparkScanViewEventArgs>, EventHandler<Capture.SparkScanViewEventArgs>> fastFindHandlers =
+            new System.Collections.Generic.Dictionary<EventHandler<SparkScanViewEventArgs>, EventHandler<Capture.SparkScanViewEventArgs>>();
         
         /// <summary>
         /// Set only by the constructor; every member below reads it without a null check.
@@ -194,19 +197,19 @@ namespace Evsanix.DataCapture.Barcode.Spark.UI.Unified.Implementation
             add
             {
                 var handler = value;
-                // Same wrapping and registration as the barcode-count event, so add and remove
-                // pair up by the caller's delegate.
-                DependencyRegistry<EventHandler<Capture.SparkScanViewEventArgs>>.Add(handler, (sender, args) =>
+                // Same wrapping as the barcode-count event, kept in a separate map, so add and
+                // remove pair up by the caller's delegate.
+                fastFindHandlers[handler] = (sender, args) =>
                 {
                     DependencyRegistry<SparkScanView>.TryGet(sender, out var view);
                     var eventArgs = new SparkScanViewEventArgs(view);
                     handler(view ?? sender, eventArgs);
-                });
-                PlatformImpl.FastFindButtonTapped += DependencyRegistry<EventHandler<Capture.SparkScanViewEventArgs>>.Get(handler);
+                };
+                PlatformImpl.FastFindButtonTapped += fastFindHandlers[handler];
             }
             remove
             {
-                if (DependencyRegistry<EventHandler<Capture.SparkScanViewEventArgs>>.TryGet(value, out var handler) && handler != null)
+                if (value != null && fastFindHandlers.TryGetValue(value, out var handler) && handler != null)
                 {
                     PlatformImpl.FastFindButtonTapped -= handler;
                 }
