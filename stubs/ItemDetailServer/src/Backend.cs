@@ -269,7 +269,7 @@ namespace ItemDetailServer
         }
 
         /// <summary>
-        /// A scan: the symbology says how to read the data (specs/backend.md E9).
+        /// A scan: the symbology says how to read the data.
         /// </summary>
         public Item ItemByScan(string store, string symbology, string data)
         {

@@ -1,4 +1,4 @@
-// Replacement for the app's back-end server: every route the app calls (specs/backend.md §1), matched without
+// Replacement for the app's back-end server: every route the app calls, matched without
 // regard to case and with empty path segments allowed (a scan without symbology, an item with no current
 // action). JSON is written with Newtonsoft and the app's own model classes, so the names are the ones the app
 // reads.

@@ -1,5 +1,5 @@
 // The app's own ItemDetailService and MitavelComAPI against the back-end replacement, through the proxy and
-// TLS, with a signed-in user's token (specs/backend.md).
+// TLS, with a signed-in user's token.
 using System;
 using System.Linq;
 using System.Threading.Tasks;

@@ -1,5 +1,5 @@
 // The back-end replacement's rule the app's session rests on, over HTTPS through its proxy: who may call
-// (specs/backend.md §0.4).
+// and from which app version.
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;

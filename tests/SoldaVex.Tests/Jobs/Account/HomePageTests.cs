@@ -22,7 +22,7 @@ namespace SoldaVex.Tests.Jobs.Account
         }
 
         [Fact]
-        public void Job5_having_trouble_logging_in_shows_its_alert()
+        public void Having_trouble_logging_in_shows_its_alert()
         {
             using (var app = AndroidApp.Start())
             {
@@ -35,7 +35,7 @@ namespace SoldaVex.Tests.Jobs.Account
         }
 
         [Fact]
-        public void Job6_seven_quick_taps_pick_the_environment_and_toggle_the_debug_toasts()
+        public void Seven_quick_taps_pick_the_environment_and_toggle_the_debug_toasts()
         {
             var user = TestServer.NewUser("env");
             SignIn.UseAccount(user);

@@ -11,7 +11,7 @@ namespace SoldaVex.Tests.Jobs.Account
     public class ProfileAndLogoutTests
     {
         [Fact]
-        public void Job7_Profile_shows_the_user_the_app_and_the_device()
+        public void Profile_shows_the_user_the_app_and_the_device()
         {
             var user = TestServer.NewUser("profile");
             using (var app = SignIn.StartSignedIn(user))
@@ -25,7 +25,7 @@ namespace SoldaVex.Tests.Jobs.Account
         }
 
         [Fact]
-        public void Job8_log_out_from_the_menu_and_from_Profile_goes_home_only_when_confirmed()
+        public void Log_out_from_the_menu_and_from_Profile_goes_home_only_when_confirmed()
         {
             using (var app = SignIn.StartSignedIn(TestServer.NewUser("logout")))
             {
@@ -53,7 +53,7 @@ namespace SoldaVex.Tests.Jobs.Account
         }
 
         [Fact]
-        public void Job8_the_log_out_entries_are_hidden_when_the_launcher_holds_the_session()
+        public void The_log_out_entries_are_hidden_when_the_launcher_holds_the_session()
         {
             using (new Handheld(TestServer.NewUser("handout"), "101", "PRD"))
             using (var app = AndroidApp.Start())

@@ -12,7 +12,7 @@ namespace SoldaVex.Tests.Jobs.Account
     public class SessionTests
     {
         [Fact]
-        public void Job9_a_401_that_sign_in_cannot_cure_brings_HomePage_back()
+        public void A_401_that_sign_in_cannot_cure_brings_HomePage_back()
         {
             var user = TestServer.NewUser("expired");
             using (var app = SignIn.StartSignedIn(user))
@@ -32,7 +32,7 @@ namespace SoldaVex.Tests.Jobs.Account
         }
 
         [Fact]
-        public void Job9_a_403_shows_not_authorized_and_returns_to_HomePage()
+        public void A_403_shows_not_authorized_and_returns_to_HomePage()
         {
             var user = TestServer.NewUser("outsider");
             SignIn.UseAccount(user, "101", "AA_SOME_OTHER_GROUP");

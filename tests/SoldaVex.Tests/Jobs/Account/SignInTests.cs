@@ -13,7 +13,7 @@ namespace SoldaVex.Tests.Jobs.Account
     public class SignInTests
     {
         [Fact]
-        public void Job1_a_phone_user_signs_in_through_CONTINUE_and_without_an_account_sees_the_failure()
+        public void A_phone_user_signs_in_through_CONTINUE_and_without_an_account_sees_the_failure()
         {
             var user = TestServer.NewUser("phone");
             var served = Screen.Requests().Count;
@@ -44,7 +44,7 @@ namespace SoldaVex.Tests.Jobs.Account
         }
 
         [Fact]
-        public void Job2_a_handheld_takes_the_launchers_session_and_its_lifecycle_with_no_version_check()
+        public void A_handheld_takes_the_launchers_session_and_its_lifecycle_with_no_version_check()
         {
             var user = TestServer.NewUser("hand");
             var served = Screen.Requests().Count;
@@ -73,7 +73,7 @@ namespace SoldaVex.Tests.Jobs.Account
         }
 
         [Fact]
-        public void Job2_with_the_launcher_but_no_session_the_app_clears_its_tokens_and_quits()
+        public void With_the_launcher_but_no_session_the_app_clears_its_tokens_and_quits()
         {
             using (new Handheld(TestServer.NewUser("nosession"), "101", "PRD", session: false))
             {

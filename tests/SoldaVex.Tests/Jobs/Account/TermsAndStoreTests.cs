@@ -13,7 +13,7 @@ namespace SoldaVex.Tests.Jobs.Account
     public class TermsAndStoreTests
     {
         [Fact]
-        public void Job3_the_first_sign_in_accepts_the_servers_terms_the_next_skips_them_and_Profile_shows_them_again()
+        public void The_first_sign_in_accepts_the_servers_terms_the_next_skips_them_and_Profile_shows_them_again()
         {
             var user = TestServer.NewUser("terms");
             SignIn.UseAccount(user);
@@ -50,7 +50,7 @@ namespace SoldaVex.Tests.Jobs.Account
         }
 
         [Fact]
-        public void Job4_a_user_without_a_store_sets_it_on_first_sign_in_and_changes_it_from_the_menu_and_the_toolbar()
+        public void A_user_without_a_store_sets_it_on_first_sign_in_and_changes_it_from_the_menu_and_the_toolbar()
         {
             var user = TestServer.NewUser("store");
             SignIn.UseAccount(user, "202", Settings.AD_GROUP_CORP);

@@ -1,4 +1,4 @@
-// Issue 6: finding items from the Search tab, signed in, against the back-end replacement (specs/jobs.md J11-J20).
+// Finding items from the Search tab, signed in, against the back-end replacement.
 using System;
 using System.Linq;
 using SoldaVex.Std;

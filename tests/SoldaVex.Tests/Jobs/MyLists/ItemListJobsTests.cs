@@ -7,12 +7,12 @@ using static SoldaVex.Tests.Jobs.MyLists.ListUi;
 
 namespace SoldaVex.Tests.Jobs.MyLists
 {
-    /// <summary>The list jobs that start on the item page (J21–J25).</summary>
+    /// <summary>The list jobs that start on the item page.</summary>
     [Collection(AppCollection.Name)]
     public class ItemListJobsTests
     {
         [Fact]
-        public void Job1_choosing_an_action_shows_it_and_checks_the_list_again()
+        public void Choosing_an_action_shows_it_and_checks_the_list_again()
         {
             var user = TestServer.NewUser("act");
             AddToDefault(user, 100001, "act-oos");
@@ -39,7 +39,7 @@ namespace SoldaVex.Tests.Jobs.MyLists
         }
     
         [Fact]
-        public void Job2_choosing_a_list_shows_it_and_later_item_pages_keep_it()
+        public void Choosing_a_list_shows_it_and_later_item_pages_keep_it()
         {
             var user = TestServer.NewUser("pick");
             AddToDefault(user, 100005, "act-oos");
@@ -60,7 +60,7 @@ namespace SoldaVex.Tests.Jobs.MyLists
         }
 
         [Fact]
-        public void Job3_an_action_without_quantity_adds_at_once_and_creates_the_Default_list()
+        public void An_action_without_quantity_adds_at_once_and_creates_the_Default_list()
         {
             var user = TestServer.NewUser("add");
             using (var app = SignIn.StartSignedIn(user))
@@ -77,7 +77,7 @@ namespace SoldaVex.Tests.Jobs.MyLists
         }
 
         [Fact]
-        public void Job3_an_action_that_needs_a_quantity_asks_for_it()
+        public void An_action_that_needs_a_quantity_asks_for_it()
         {
             var user = TestServer.NewUser("qty");
             using (var app = SignIn.StartSignedIn(user))
@@ -101,7 +101,7 @@ namespace SoldaVex.Tests.Jobs.MyLists
         }
 
         [Fact]
-        public void Job3_a_replenish_action_fills_the_form_and_adds_to_a_named_list()
+        public void A_replenish_action_fills_the_form_and_adds_to_a_named_list()
         {
             var user = TestServer.NewUser("rep");
             AddToDefault(user, 100005, "act-oos");
@@ -136,7 +136,7 @@ namespace SoldaVex.Tests.Jobs.MyLists
         }
 
         [Fact]
-        public void Job4_the_item_comes_off_the_list_and_the_list_opens_from_the_item_page()
+        public void The_item_comes_off_the_list_and_the_list_opens_from_the_item_page()
         {
             var user = TestServer.NewUser("rem");
             AddToDefault(user, 100001, "act-oos");

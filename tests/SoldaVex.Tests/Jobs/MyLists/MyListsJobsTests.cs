@@ -7,12 +7,12 @@ using static SoldaVex.Tests.Jobs.MyLists.ListUi;
 
 namespace SoldaVex.Tests.Jobs.MyLists
 {
-    /// <summary>The jobs of My Lists and a list's detail (J26–J35).</summary>
+    /// <summary>The jobs of My Lists and a list's detail.</summary>
     [Collection(AppCollection.Name)]
     public class MyListsJobsTests
     {
         [Fact]
-        public void Job5_my_lists_show_Default_first_delete_one_delete_all_and_refresh()
+        public void My_lists_show_Default_first_delete_one_delete_all_and_refresh()
         {
             var user = TestServer.NewUser("lists");
             AddToDefault(user, 100001, "act-oos");
@@ -43,7 +43,7 @@ namespace SoldaVex.Tests.Jobs.MyLists
         }
 
         [Fact]
-        public void Job6_list_detail_groups_refreshes_notes_deletes_and_opens_an_item()
+        public void List_detail_groups_refreshes_notes_deletes_and_opens_an_item()
         {
             var user = TestServer.NewUser("detail");
             AddToDefault(user, 100001, "act-oos");
@@ -87,7 +87,7 @@ namespace SoldaVex.Tests.Jobs.MyLists
         }
     
         [Fact]
-        public void Job7_ticked_actions_of_the_Default_list_are_saved_as_a_named_list()
+        public void Ticked_actions_of_the_Default_list_are_saved_as_a_named_list()
         {
             var user = TestServer.NewUser("save");
             AddToDefault(user, 100001, "act-oos");
@@ -116,7 +116,7 @@ namespace SoldaVex.Tests.Jobs.MyLists
         }
 
         [Fact]
-        public void Job8_ticked_actions_are_published_to_my_store_and_show_under_Store_Lists()
+        public void Ticked_actions_are_published_to_my_store_and_show_under_Store_Lists()
         {
             var user = TestServer.NewUser("pub");
             AddToDefault(user, 100001, "act-oos", "103");
@@ -142,7 +142,7 @@ namespace SoldaVex.Tests.Jobs.MyLists
         }
 
         [Fact]
-        public void Job9_a_corp_user_publishes_ticked_actions_to_another_store_after_review()
+        public void A_corp_user_publishes_ticked_actions_to_another_store_after_review()
         {
             var user = TestServer.NewUser("other");
             AddToDefault(user, 100001, "act-oos");

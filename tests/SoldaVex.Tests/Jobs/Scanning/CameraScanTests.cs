@@ -14,7 +14,7 @@ using CaptureView = Evsanix.DataCapture.Core.UI.Unified.DataCaptureView;
 
 namespace SoldaVex.Tests.Jobs.Scanning
 {
-    /// <summary>J14: the camera scan page, and a scan handed to it as the SDK would (no frames arrive here).</summary>
+    /// <summary>The camera scan page, and a scan handed to it as the SDK would (no frames arrive here).</summary>
     [Collection(AppCollection.Name)]
     public class CameraScanTests
     {

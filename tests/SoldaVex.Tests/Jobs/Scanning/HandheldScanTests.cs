@@ -11,7 +11,7 @@ using Xamarin.Forms;
 
 namespace SoldaVex.Tests.Jobs.Scanning
 {
-    /// <summary>J15: the store handheld's built-in reader, fed scans as the hardware delivers them (off the main thread).</summary>
+    /// <summary>The store handheld's built-in reader, fed scans as the hardware delivers them (off the main thread).</summary>
     [Collection(AppCollection.Name)]
     public class HandheldScanTests
     {

@@ -1,5 +1,5 @@
-// Job 7 of issue 9 (jobs.md B3): what reaches the analytics stand-ins after sign-in on a phone (the store
-// handheld's App Center events are held by SignInTests' Job2).
+// What reaches the analytics stand-ins after sign-in on a phone (the store
+// handheld's App Center events are held by SignInTests).
 using System.Linq;
 using Microsoft.AppCenter;
 using Plugin.GoogleAnalytics;

@@ -1,4 +1,4 @@
-// Job 1 of issue 9 (jobs.md J41): menu -> Custom Actions, signed in, against the back-end replacement.
+// Menu -> Custom Actions, signed in, against the back-end replacement.
 using System.Linq;
 using SoldaVex.Std;
 using SoldaVex.Std.Helpers;

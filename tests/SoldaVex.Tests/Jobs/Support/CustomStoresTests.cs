@@ -1,4 +1,4 @@
-// Job 2 of issue 9 (jobs.md J42): menu -> Custom Stores, signed in, against the back-end replacement.
+// Menu -> Custom Stores, signed in, against the back-end replacement.
 using System.Linq;
 using SoldaVex.Std.Views;
 using SoldaVex.Tests.Host;

@@ -1,4 +1,4 @@
-// Job 3 of issue 9 (jobs.md J43): menu -> Report New Handheld Issues, signed in, against the back-end replacement.
+// Menu -> Report New Handheld Issues, signed in, against the back-end replacement.
 using System;
 using System.Linq;
 using SoldaVex.Std;

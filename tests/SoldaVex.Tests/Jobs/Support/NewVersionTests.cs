@@ -1,4 +1,4 @@
-// Job 4 of issue 9 (jobs.md J44, B7): the NewVersion page, from sign-in's version check, a pilot user and a
+// The NewVersion page, from sign-in's version check, a pilot user and a
 // 409 from a later call, against the back-end replacement.
 using System;
 using Android.Host;

@@ -1,4 +1,4 @@
-// Job 5 of issue 9 (jobs.md J45, B6): an item-detail call while the device is offline, then Try Again.
+// An item-detail call while the device is offline, then Try Again.
 using System.Linq;
 using Android.Host;
 using SoldaVex.Std;

@@ -1,4 +1,4 @@
-// Job 6 of issue 9 (jobs.md B2): App.OnSleep/OnResume, driven by MainActivity's lifecycle on the host
+// App.OnSleep/OnResume, driven by MainActivity's lifecycle on the host
 // stand-in: the handheld's reader, and the camera and torch of the scan page.
 using Evsanix.DataCapture.Core.Source.Unified;
 using Honeywell.AIDC.CrossPlatform;
