@@ -686,9 +686,9 @@ namespace SoldaVex.Std.ViewModels
             DateTime? createdOn = Settings.GetLocalDateTime(PublishedList.CreatedTimestamp);
             if (createdOn == null)
             {
-                // With no creation time, a list of type 1 is dated today if it is past 3 AM,
-                // otherwise yesterday; any other type is treated as old at once.
-                if (PublishedList.ListType == 1)
+                // With no creation time, a list of today's out-of-stock type is dated today if it
+                // is past 3 AM, otherwise yesterday; any other type is treated as old at once.
+                if (PublishedList.ListType == Helpers.Settings.PublishLists_ListType.OUT_OF_STOCK_TODAY)
                 {
                     createdOn = DateTime.Now.Hour >= 3 ? DateTime.Now.Date : DateTime.Now.Date.AddDays(-1);
                 }
