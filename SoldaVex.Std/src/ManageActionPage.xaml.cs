@@ -206,9 +206,9 @@ namespace SoldaVex.Std
         async Task ShowMessage(string message)
         {
             Acr.UserDialogs.UserDialogs.Instance.Toast(message, TimeSpan.FromSeconds(5));
-            // Clearing the cached list before reloading means that after any failed save, delete
-            // or duplicate add, LoadActions finds no actions and leaves the list and add button as
-            // they were.
+            // Clearing the cached list makes SetDefaultAction fetch the actions from the server
+            // again, so after any failed save, delete or duplicate add the list shows what the
+            // server holds.
             Settings.Actions = null;
             await Helpers.Settings.SetDefaultAction();
             LoadActions();
