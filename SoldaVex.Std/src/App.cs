@@ -155,7 +155,7 @@ namespace SoldaVex.Std
             ClearCachedValues();
             // On iOS the home page is always rebuilt. Elsewhere it is rebuilt only when the top
             // page is not already titled "HomePage", or when the stack is empty.
-            if ((string)Device.RuntimePlatform == Device.iOS)
+            if (Device.RuntimePlatform == Device.iOS)
             {
                 MainPage = new NavigationPage(new HomePage(false));
             }

@@ -319,7 +319,7 @@ namespace SoldaVex.Std
 
             listItem.SubDept = addToList.SubDept;
             // A null quantity from the form stays null rather than becoming 0.
-            listItem.Quantity = addToList.Quantity != null ? (int?)addToList.Quantity : null;
+            listItem.Quantity = addToList.Quantity;
             listItem.FillType = addToList.FillType;
             listItem.Locations = new List<RssDto>() { new RssDto() { Aisle = addToList.Aisle } };
             listItem.DisplayLocations = new List<DisplayAdWeekDto>() { new DisplayAdWeekDto() { DisplayDescriptions = addToList.DisplayLocations } };

@@ -427,7 +427,7 @@ namespace SoldaVex.Std.ViewModels
 
                     if (show && Filter.ShowDepartment)
                     {
-                        show = Filter.Department.Any(s => s.Subdepartments.Where(f => f.Id == (int?)(item.SubDept)).Any());
+                        show = Filter.Department.Any(s => s.Subdepartments.Where(f => f.Id == item.SubDept).Any());
                     }
 
                     // When "Ad" and "Non-Ad" are both chosen, or neither is, neither of these two
