@@ -308,9 +308,9 @@ namespace SoldaVex.Std.Models
             ActionNoteDto actionNote = null;
             var actionNotes = new Collection<ActionNoteDto>();
 
-            foreach (var avc in this.ActionNotes)
+            foreach (var source in this.ActionNotes)
             {
-                actionNote = avc.Copy();
+                actionNote = source.Copy();
                 actionNotes.Add(actionNote);
             }
 
@@ -328,10 +328,10 @@ namespace SoldaVex.Std.Models
 
             // Each source item is stamped with this list's UnfoundId before copying, so the copies
             // carry it too; this changes the original items as well.
-            foreach (var avc in this.PublishedListItems)
+            foreach (var source in this.PublishedListItems)
             {
-                avc.UnfoundListId = this.UnfoundId;
-                item = avc.Copy();
+                source.UnfoundListId = this.UnfoundId;
+                item = source.Copy();
                 items.Add(item);
             }
 
