@@ -188,6 +188,7 @@ namespace SoldaVex.Std
                 // stops the flow on the NewVersion page.
                 if (!await ItemDetailService.Instance.IsAppVersionValid())
                 {
+                    HomeView.IsVisible = true;
                     await Navigation.PushAsync(new NewVersion());
                     return;
                 }
@@ -199,6 +200,7 @@ namespace SoldaVex.Std
                 // A null IsPilotUser counts as not a pilot.
                 if (Settings.ApplicationConfig.IsPilotUser.HasValue && Settings.ApplicationConfig.IsPilotUser.Value)
                 {
+                    HomeView.IsVisible = true;
                     await Navigation.PushAsync(new NewVersion());
                     return;
                 }

@@ -47,6 +47,11 @@ namespace SoldaVex.Tests.Jobs.Support
                     Assert.Equal(Update, app.OnMain(() => SupportSteps.Text(page)));
                     app.OnMain(() => SupportSteps.ShownButton(page, "Update SoldaVex").SendClicked());
                     app.WaitForLog("Launcher: open https://dl.example/android");
+
+                    // Back from NewVersion shows the home view again, so CONTINUE can be tapped.
+                    app.OnMain(() => Application.Current.MainPage.SendBackButtonPressed());
+                    var home = app.WaitForPage<HomePage>();
+                    Assert.True(app.OnMain(() => home.FindByName<StackLayout>("HomeView").IsVisible));
                 }
             }
             finally
